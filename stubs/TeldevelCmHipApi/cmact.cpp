@@ -210,3 +210,5 @@ API int UniversalCmFilePropertySet_SmartBindHeuristic(void* h) { return get(h, "
 API int UniversalCmFilePropertySet_SmartBindToleranceLevel(void* h) { return get(h, "SmartBindToleranceLevel"); }
 API U32 UniversalCmFilePropertySet_TelephoneId(void* h) { return get(h, "TelephoneId"); }
 API void* UniversalCmFilePropertySet_SWIGUpcast(void* h) { return h; }
+
+int cmact_init(Obj* engine, void* context, void* update, void* modified, void* cmapars, bool data, int network_mode, int access_mode) { TODO; return fail(engine, E_UNSUPPORTED, "CmAct"); }

@@ -492,3 +492,20 @@ bool write_file(const std::string& path, const std::string& text) {
   f << text;
   return (bool)f;
 }
+
+std::string file_text(const FileHead& h, const Obj* body) {
+  return "CMHIP-FILE " + std::to_string(h.type) + " " + std::to_string(h.mask) + " " + std::to_string(h.serial) + " " + std::to_string(h.firm) + "\n" + dump(body);
+}
+
+int file_parse(const std::string& text, FileHead* h, Obj* body, std::string* error) {
+  size_t eol = text.find('\n');
+  std::string first = text.substr(0, eol);
+  if (!first.empty() && first.back() == '\r') first.pop_back();
+  char tag[16] = {0}, rest[2] = {0};
+  if (sscanf(first.c_str(), "%15s %d %lld %lld %lld %1s", tag, &h->type, &h->mask, &h->serial, &h->firm, rest) != 5 || strcmp(tag, "CMHIP-FILE") != 0) {
+    if (error) *error = "not a file of this library";
+    return E_WRONG_FILE_TYPE;
+  }
+  if (!parse(eol == std::string::npos ? "" : text.substr(eol + 1), body, error)) return E_FILE_CORRUPT;
+  return E_OK;
+}

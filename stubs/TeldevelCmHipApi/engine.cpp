@@ -2,22 +2,120 @@
 // Grouped by the wrapper class they serve. See standin.h for the object model.
 #include "standin.h"
 
+#include <cstdlib>
+
+// The engine keeps its target boxes in TargetBoxes, the boxes of the box file that its port does
+// not serve in OtherBoxes, the security box in Security and, in direct programming, the box file's
+// path in BoxFile. Mode is one of MODE_*.
+static const char* kBoxesVariable = "TELDEVEL_CMHIP_BOXES";
+
+Obj* engine_of(const void* p) {
+  Obj* o = O(p);
+  return !o || o->cls == "ProgrammingEngine" ? o : up(o, "ProgrammingEngine");
+}
+
+Obj* boxes(Obj* engine) { return part(engine, "TargetBoxes", "CmBoxTable"); }
+
+Obj* find_box(Obj* engine, U16 mask, U32 serial) {
+  Obj* table = boxes(engine);
+  for (Obj* b : table->rows)
+    if (get(b, "MaskCode") == mask && get(b, "SerialCode") == serial) return b;
+  return nullptr;
+}
+
+Obj* profile_of(Obj* engine, U32 firm_code) {
+  for (Obj* p : part(part(engine, "Security", "CmSecurity"), "LicenseProfiles", "LicenseProfileTable")->rows)
+    if (get(p, "FirmCode") == firm_code) return p;
+  return nullptr;
+}
+
+int begin(Obj* engine, U16 mask, U32 serial, U32 firm_code, Obj** box) {
+  *box = nullptr;
+  if (!engine || get(engine, "Mode") == MODE_NONE) return fail(engine, E_NOT_INITIALIZED, "the programming engine is not initialized");
+  *box = find_box(engine, mask, serial);
+  if (!*box) return fail(engine, E_BOX_NOT_FOUND, "box " + std::to_string(mask) + "-" + std::to_string(serial) + " not found");
+  if (firm_code && !profile_of(engine, firm_code)) return fail(engine, E_NO_LICENSE_PROFILE, "no licence profile for firm code " + std::to_string(firm_code));
+  return ok(engine);
+}
+
+// The port a box is served by, from its device type.
+static int port_of(const Obj* box) {
+  long long type = get(box, "DeviceType");
+  return type == 5 || type == 16 ? 2 : type == 23 ? 4 : 1;
+}
+
+static int read_boxes(Obj* engine, int port) {
+  const char* path = getenv(kBoxesVariable);
+  if (!path || !*path) return fail(engine, E_FILE_NOT_FOUND, std::string(kBoxesVariable) + " names no box file");
+  std::string text, error;
+  if (!read_file(path, &text)) return fail(engine, E_FILE_NOT_FOUND, std::string("box file not found: ") + path);
+  Obj root("BoxFile");
+  if (!parse(text, &root, &error)) return fail(engine, E_BOX_DATA_CORRUPT, std::string("box file ") + path + ", " + error);
+  Obj* table = boxes(engine);
+  Obj* others = part(engine, "OtherBoxes", "CmBoxTable");
+  Obj* profiles = part(part(engine, "Security", "CmSecurity"), "LicenseProfiles", "LicenseProfileTable");
+  for (Obj* r : root.rows) add_row(r->cls == "LicenseProfile" ? profiles : (port_of(r) & port) ? table : others, r);
+  root.rows.clear();
+  part(engine, "BoxFile", "CmString")->text = path;
+  return ok(engine);
+}
+
+int commit(Obj* engine) {
+  if (get(engine, "Mode") == MODE_REMOTE || get(engine, "Mode") == MODE_CMACT) return remote_commit(engine);
+  std::string text = "# TeldevelCmHipApi stand-in box file\n";
+  Obj root("BoxFile");
+  for (Obj* table : {boxes(engine), part(engine, "OtherBoxes", "CmBoxTable"), part(part(engine, "Security", "CmSecurity"), "LicenseProfiles", "LicenseProfileTable")})
+    for (Obj* r : table->rows) root.rows.push_back(r);
+  text += dump(&root);
+  root.rows.clear();
+  std::string path = str(opt(engine, "BoxFile"));
+  if (!write_file(path, text)) return fail(engine, E_NO_WRITE_PERMISSION, "cannot write the box file " + path);
+  return ok(engine);
+}
+
+static void clear_engine(Obj* engine) {
+  for (const char* k : {"TargetBoxes", "OtherBoxes", "BoxFile", "ContextFile", "UpdateFile", "ModifiedContextFile", "Context", "Update", "UpdateData", "ModifiedContextData", "CmActParams"}) drop(engine, k);
+  reset(part(engine, "Security", "CmSecurity"));
+  put(engine, "Mode", MODE_NONE);
+}
+
+static int init_direct(void* h, int port, int nwTarget, int licTarget, int nwSecurity, int licSecurity, U32 flags) {
+  Obj* e = O(h);
+  clear_engine(e);
+  put(e, "PortType", port), put(e, "NetworkAccessModeTarget", nwTarget), put(e, "LicenseAccessModeTarget", licTarget), put(e, "DirectModeControl", flags);
+  Obj* security = part(e, "Security", "CmSecurity");
+  put(security, "NetworkAccessMode", nwSecurity), put(security, "LicenseAccessMode", licSecurity);
+  int rc = read_boxes(e, port);
+  if (rc == E_OK) put(e, "Mode", MODE_DIRECT);
+  return rc;
+}
+
+static int init_remote(void* h, void* context, void* update, void* modified, bool data, int nwSecurity, int licSecurity) {
+  clear_engine(O(h));
+  return remote_init(O(h), context, update, modified, data, nwSecurity, licSecurity);
+}
+
+static int init_cmact(void* h, void* context, void* update, void* modified, void* cmapars, bool data, int nwSecurity, int licSecurity) {
+  clear_engine(O(h));
+  return cmact_init(O(h), context, update, modified, cmapars, data, nwSecurity, licSecurity);
+}
+
 // ProgrammingEngine
 API void* new_ProgrammingEngine() { return mk("ProgrammingEngine"); }
 API void delete_ProgrammingEngine(void* h) { del(h); }
-API int ProgrammingEngine_Initialize__SWIG_0(void* h, int idPort, int networkAccessModeTarget, int licenseAccessModeTarget, int networkAccessModeSecurity, int licenseAccessModeSecurity, U32 flCtrlDirectMode) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_1(void* h, int idPort, int networkAccessModeTarget, int licenseAccessModeTarget, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_2(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, int networkAccessModeSecurity, int licenseAccessModeSecurity, B fValidateSignature) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_3(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_4(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, int networkAccessModeSecurity, int licenseAccessModeSecurity, U32 flCtrlCmFasMode) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_5(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, int networkAccessModeSecurity, int licenseAccessModeSecurity, B fValidateSignature) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_6(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_7(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, int networkAccessModeSecurity, int licenseAccessModeSecurity, U32 flCtrlCmFasMode) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_8(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_9(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_10(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Initialize__SWIG_11(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { TODO; return 0; }
-API int ProgrammingEngine_Reset(void* h) { return get(h, "Reset"); }
+API int ProgrammingEngine_Initialize__SWIG_0(void* h, int idPort, int networkAccessModeTarget, int licenseAccessModeTarget, int networkAccessModeSecurity, int licenseAccessModeSecurity, U32 flCtrlDirectMode) { return init_direct(h, idPort, networkAccessModeTarget, licenseAccessModeTarget, networkAccessModeSecurity, licenseAccessModeSecurity, flCtrlDirectMode); }
+API int ProgrammingEngine_Initialize__SWIG_1(void* h, int idPort, int networkAccessModeTarget, int licenseAccessModeTarget, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_direct(h, idPort, networkAccessModeTarget, licenseAccessModeTarget, networkAccessModeSecurity, licenseAccessModeSecurity, 0); }
+API int ProgrammingEngine_Initialize__SWIG_2(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, int networkAccessModeSecurity, int licenseAccessModeSecurity, B fValidateSignature) { return init_remote(h, cmstrContextFile, cmstrUpdateFile, cmstrModifiedContextFile, false, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_3(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_remote(h, cmstrContextFile, cmstrUpdateFile, cmstrModifiedContextFile, false, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_4(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, int networkAccessModeSecurity, int licenseAccessModeSecurity, U32 flCtrlCmFasMode) { return init_remote(h, cmstrContextFile, cmstrUpdateFile, cmstrModifiedContextFile, false, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_5(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, int networkAccessModeSecurity, int licenseAccessModeSecurity, B fValidateSignature) { return init_remote(h, cmbaContextData, cmbaUpdateData, cmbaModifiedContextData, true, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_6(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_remote(h, cmbaContextData, cmbaUpdateData, cmbaModifiedContextData, true, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_7(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, int networkAccessModeSecurity, int licenseAccessModeSecurity, U32 flCtrlCmFasMode) { return init_remote(h, cmbaContextData, cmbaUpdateData, cmbaModifiedContextData, true, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_8(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_cmact(h, cmstrContextFile, cmstrUpdateFile, nullptr, cmapars, false, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_9(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_cmact(h, cmbaContextData, cmbaUpdateData, nullptr, cmapars, true, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_10(void* h, void* cmstrContextFile, void* cmstrUpdateFile, void* cmstrModifiedContextFile, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_cmact(h, cmstrContextFile, cmstrUpdateFile, cmstrModifiedContextFile, cmapars, false, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Initialize__SWIG_11(void* h, void* cmbaContextData, void* cmbaUpdateData, void* cmbaModifiedContextData, void* cmapars, int networkAccessModeSecurity, int licenseAccessModeSecurity) { return init_cmact(h, cmbaContextData, cmbaUpdateData, cmbaModifiedContextData, cmapars, true, networkAccessModeSecurity, licenseAccessModeSecurity); }
+API int ProgrammingEngine_Reset(void* h) { clear_engine(O(h)); return ok(h); }
 API void* ProgrammingEngine_BoxProgrammer(void* h) { return part(h, "BoxProgrammer", "CmBoxProgrammer"); }
 API void* ProgrammingEngine_EnablingProgrammer(void* h) { return part(h, "EnablingProgrammer", "CmEnablingProgrammer"); }
 API void* ProgrammingEngine_FirmItemProgrammer(void* h) { return part(h, "FirmItemProgrammer", "CmFirmItemProgrammer"); }
@@ -25,18 +123,18 @@ API void* ProgrammingEngine_ProductItemProgrammer(void* h) { return part(h, "Pro
 API void* ProgrammingEngine_TokenProgrammer(void* h) { return part(h, "TokenProgrammer", "CmTokenProgrammer"); }
 API void* ProgrammingEngine_CmAct(void* h) { return part(h, "CmAct", "CmActControl"); }
 API void* ProgrammingEngine_Security(void* h) { return part(h, "Security", "CmSecurity"); }
-API void* ProgrammingEngine_TargetBoxes(void* h) { return part(h, "TargetBoxes", "CmBoxTable"); }
-API int ProgrammingEngine_LastErrorCode(void* h) { return get(h, "LastErrorCode"); }
+API void* ProgrammingEngine_TargetBoxes(void* h) { return boxes(O(h)); }
+API int ProgrammingEngine_LastErrorCode(void* h) { return (int)get(h, "LastErrorCode"); }
 API void* ProgrammingEngine_LastErrorText(void* h) { return part(h, "LastErrorText", "CmString"); }
-API B ProgrammingEngine_IsDirectProgramming(void* h) { return get(h, "IsDirectProgramming") != 0; }
-API B ProgrammingEngine_IsRemoteActivation(void* h) { return get(h, "IsRemoteActivation") != 0; }
+API B ProgrammingEngine_IsDirectProgramming(void* h) { return get(h, "Mode") == MODE_DIRECT; }
+API B ProgrammingEngine_IsRemoteActivation(void* h) { return get(h, "Mode") == MODE_REMOTE || get(h, "Mode") == MODE_CMACT; }
 
 // CmBoxTable
 API int CmBoxTable_GetClassType(void* h) { return ctype(h); }
 API void delete_CmBoxTable(void* h) { del(h); }
 API void* CmBoxTable_At(void* h, int idx) { return at(h, idx); }
-API void* CmBoxTable_Find(void* h, U16 usMaskCode, U32 ulSerialCode) { TODO; return 0; }
-API B CmBoxTable_IsEmpty(void* h) { return blank(h); }
+API void* CmBoxTable_Find(void* h, U16 usMaskCode, U32 ulSerialCode) { for (Obj* b : O(h)->rows) if (get(b, "MaskCode") == usMaskCode && get(b, "SerialCode") == ulSerialCode) return b; return nullptr; }
+API B CmBoxTable_IsEmpty(void* h) { return size(h) == 0; }
 API int CmBoxTable_Size(void* h) { return size(h); }
 API void* CmBoxTable_SWIGUpcast(void* h) { return h; }
 

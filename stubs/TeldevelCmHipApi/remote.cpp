@@ -41,3 +41,6 @@ API int CmFileInfo_SetFile(void* h, void* cmstrFileName) { return put_part(h, "F
 API int CmFileInfo_SetData(void* h, void* cmbaInputData) { return put_part(h, "Data", cmbaInputData); }
 API int CmFileInfo_GetFileType__SWIG_0(void* cmstrFileName) { TODO; return 0; }
 API int CmFileInfo_GetFileType__SWIG_1(void* cmbaInputData) { TODO; return 0; }
+
+int remote_init(Obj* engine, void* context, void* update, void* modified, bool data, int network_mode, int access_mode) { TODO; return fail(engine, E_UNSUPPORTED, "remote programming"); }
+int remote_commit(Obj* engine) { TODO; return E_OK; }

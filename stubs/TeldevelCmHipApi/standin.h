@@ -93,6 +93,33 @@ bool parse(const std::string& text, Obj* into, std::string* error);
 bool read_file(const std::string& path, std::string* text);
 bool write_file(const std::string& path, const std::string& text);
 
+// files of the stand-in's own format (context, update, modified context, CmAct request and licence
+// files): the first line "CMHIP-FILE <CmFileTypeId> <mask> <serial> <firm code>", then the tree.
+struct FileHead {
+  int type = 0;
+  long long mask = 0, serial = 0, firm = 0;
+};
+std::string file_text(const FileHead& head, const Obj* body);
+int file_parse(const std::string& text, FileHead* head, Obj* body, std::string* error);  // E_OK, E_WRONG_FILE_TYPE or E_FILE_CORRUPT
+
+// the engine (engine.cpp)
+enum { MODE_NONE = 0, MODE_DIRECT = 1, MODE_REMOTE = 2, MODE_CMACT = 3 };
+Obj* engine_of(const void* p);        // the ProgrammingEngine that p belongs to, or p if it is one
+Obj* boxes(Obj* engine);              // its CmBoxTable
+Obj* find_box(Obj* engine, U16 mask, U32 serial);
+Obj* profile_of(Obj* engine, U32 firm_code);  // the security box's licence profile, or null
+// The checks every programming call starts with: the engine is initialised, the box is there and,
+// unless firm_code is 0, the security box has a licence profile for it. Sets the engine's last
+// error and returns its code.
+int begin(Obj* engine, U16 mask, U32 serial, U32 firm_code, Obj** box);
+// Makes a successful programming call last: writes the box file back (direct programming) or the
+// update and modified context (remote programming). Returns E_OK or the error it set.
+int commit(Obj* engine);
+// remote.cpp and cmact.cpp: the engine's other start modes and their commit
+int remote_init(Obj* engine, void* context, void* update, void* modified, bool data, int network_mode, int access_mode);
+int remote_commit(Obj* engine);
+int cmact_init(Obj* engine, void* context, void* update, void* modified, void* cmapars, bool data, int network_mode, int access_mode);
+
 // error codes, as TeldevelCmHipApi lists them
 enum {
   E_OK = 0,

@@ -90,7 +90,7 @@ namespace TeldevelCmHipApi.Tests
             Assert.Equal(2, v.IndexOf(5));
             Assert.Equal(3, v.LastIndexOf(5));
             Assert.True(v.Remove(9));
-            Assert.False(v.Contains(9));
+            Assert.DoesNotContain(9u, v);
             v.InsertRange(0, new CMULONGVector(new uint[] { 4 }));
             v[1] = 8;
             Assert.Equal(new uint[] { 4, 8, 5, 5 }, v.ToArray());
