@@ -2,6 +2,30 @@
 // Grouped by the wrapper class they serve. See standin.h for the object model.
 #include "standin.h"
 
+Obj* pio(const void* item, int type, int ext) {
+  for (Obj* o : part(O(item), "ProductItemOptions", "ProductItemOptionTable")->rows)
+    if (get(o, "Type") == type && (ext < 0 || get(o, "ExtendedType") == ext)) return o;
+  return nullptr;
+}
+
+U32 product_code(const void* item) { return (U32)get(pio(item, 1), "Value"); }
+
+U32 feature_map(const void* item) { return (U32)get(pio(item, 2), "Value"); }
+
+Obj* select_product_item(Obj* firm_item, U32 code, int how, long long value) {
+  int n = 0;
+  for (Obj* item : part(firm_item, "ProductItems", "ProductItemTable")->rows) {
+    if (product_code(item) != code) continue;
+    bool match = how == SELECT_CODE ? true
+               : how == SELECT_FULL_FEATURE_MAP ? feature_map(item) == (U32)value
+               : how == SELECT_PARTIAL_FEATURE_MAP ? (feature_map(item) & (U32)value) != 0
+               : how == SELECT_INDEX ? n++ == value
+               : get(item, "ItemReference") == value;
+    if (match) return item;
+  }
+  return nullptr;
+}
+
 // CmProductItemProgrammer
 API int CmProductItemProgrammer_GetClassType(void* h) { return ctype(h); }
 API void delete_CmProductItemProgrammer(void* h) { del(h); }

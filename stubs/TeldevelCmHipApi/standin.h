@@ -120,6 +120,16 @@ int remote_init(Obj* engine, void* context, void* update, void* modified, bool d
 int remote_commit(Obj* engine);
 int cmact_init(Obj* engine, void* context, void* update, void* modified, void* cmapars, bool data, int network_mode, int access_mode);
 
+// product items (product.cpp)
+enum { SELECT_CODE = 0, SELECT_FULL_FEATURE_MAP = 1, SELECT_PARTIAL_FEATURE_MAP = 2, SELECT_INDEX = 3, SELECT_ITEM_REFERENCE = 4 };
+Obj* pio(const void* item, int type, int ext = -1);  // the option of that type (and extended type), or null
+U32 product_code(const void* item);
+U32 feature_map(const void* item);
+// The product item of the firm item with that product code, chosen by `how` (SELECT_*): the first
+// one, the one whose feature map equals (or, partial, shares a bit with) value, the value-th one with
+// that product code, or the one whose item reference is value. Null if there is none.
+Obj* select_product_item(Obj* firm_item, U32 code, int how, long long value);
+
 // error codes, as TeldevelCmHipApi lists them
 enum {
   E_OK = 0,
