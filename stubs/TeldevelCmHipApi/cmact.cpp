@@ -212,3 +212,4 @@ API U32 UniversalCmFilePropertySet_TelephoneId(void* h) { return get(h, "Telepho
 API void* UniversalCmFilePropertySet_SWIGUpcast(void* h) { return h; }
 
 int cmact_init(Obj* engine, void* context, void* update, void* modified, void* cmapars, bool data, int network_mode, int access_mode) { TODO; return fail(engine, E_UNSUPPORTED, "CmAct"); }
+int cmact_commit(Obj* engine) { TODO; return E_OK; }

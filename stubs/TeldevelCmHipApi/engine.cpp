@@ -44,7 +44,7 @@ static int port_of(const Obj* box) {
   return type == 5 || type == 16 ? 2 : type == 23 ? 4 : 1;
 }
 
-static int read_boxes(Obj* engine, int port) {
+int read_box_file(Obj* engine, int port, bool all) {
   const char* path = getenv(kBoxesVariable);
   if (!path || !*path) return fail(engine, E_FILE_NOT_FOUND, std::string(kBoxesVariable) + " names no box file");
   std::string text, error;
@@ -54,14 +54,18 @@ static int read_boxes(Obj* engine, int port) {
   Obj* table = boxes(engine);
   Obj* others = part(engine, "OtherBoxes", "CmBoxTable");
   Obj* profiles = part(part(engine, "Security", "CmSecurity"), "LicenseProfiles", "LicenseProfileTable");
-  for (Obj* r : root.rows) add_row(r->cls == "LicenseProfile" ? profiles : (port_of(r) & port) ? table : others, r);
+  for (Obj* r : root.rows)
+    if (r->cls == "LicenseProfile") add_row(profiles, r);
+    else if (all) add_row((port_of(r) & port) ? table : others, r);
+    else delete r;
   root.rows.clear();
   part(engine, "BoxFile", "CmString")->text = path;
   return ok(engine);
 }
 
 int commit(Obj* engine) {
-  if (get(engine, "Mode") == MODE_REMOTE || get(engine, "Mode") == MODE_CMACT) return remote_commit(engine);
+  if (get(engine, "Mode") == MODE_REMOTE) return remote_commit(engine);
+  if (get(engine, "Mode") == MODE_CMACT) return cmact_commit(engine);
   std::string text = "# TeldevelCmHipApi stand-in box file\n";
   Obj root("BoxFile");
   for (Obj* table : {boxes(engine), part(engine, "OtherBoxes", "CmBoxTable"), part(part(engine, "Security", "CmSecurity"), "LicenseProfiles", "LicenseProfileTable")})
@@ -85,7 +89,7 @@ static int init_direct(void* h, int port, int nwTarget, int licTarget, int nwSec
   put(e, "PortType", port), put(e, "NetworkAccessModeTarget", nwTarget), put(e, "LicenseAccessModeTarget", licTarget), put(e, "DirectModeControl", flags);
   Obj* security = part(e, "Security", "CmSecurity");
   put(security, "NetworkAccessMode", nwSecurity), put(security, "LicenseAccessMode", licSecurity);
-  int rc = read_boxes(e, port);
+  int rc = read_box_file(e, port, true);
   if (rc == E_OK) put(e, "Mode", MODE_DIRECT);
   return rc;
 }
@@ -301,7 +305,7 @@ API int CmSecurity_CanValidateFirmItemDeletion(void* h, U32 ulFirmCode) { TODO; 
 API int CmSecurity_CanUseCmActBindingToNothing(void* h, U32 ulFirmCode) { TODO; return 0; }
 API int CmSecurity_CanCreateCmActTrialLicenses(void* h, U32 ulFirmCode) { TODO; return 0; }
 API int CmSecurity_CanCreateCmCloudContainer(void* h, U32 ulFirmCode) { TODO; return 0; }
-API int CmSecurity_ValidateSignedLogFile(void* h, void* cmstrPubKeyFile, void* cmstrLogPath) { TODO; return 0; }
+API int CmSecurity_ValidateSignedLogFile(void* h, void* cmstrPubKeyFile, void* cmstrLogPath) { return validate_signed_log_file(O(h), cmstrPubKeyFile, cmstrLogPath); }
 API void* CmSecurity_SWIGUpcast(void* h) { return h; }
 
 // LicenseProfileTable

@@ -44,3 +44,4 @@ API int CmFileInfo_GetFileType__SWIG_1(void* cmbaInputData) { TODO; return 0; }
 
 int remote_init(Obj* engine, void* context, void* update, void* modified, bool data, int network_mode, int access_mode) { TODO; return fail(engine, E_UNSUPPORTED, "remote programming"); }
 int remote_commit(Obj* engine) { TODO; return E_OK; }
+int validate_signed_log_file(Obj* security, void* pub_key_file, void* log_path) { TODO; return E_UNSUPPORTED; }

@@ -115,10 +115,16 @@ int begin(Obj* engine, U16 mask, U32 serial, U32 firm_code, Obj** box);
 // Makes a successful programming call last: writes the box file back (direct programming) or the
 // update and modified context (remote programming). Returns E_OK or the error it set.
 int commit(Obj* engine);
+// Reads the box file that TELDEVEL_CMHIP_BOXES names: with all = false only the security box's
+// licence profiles (what remote programming and CmAct need), else also the target boxes of the port.
+int read_box_file(Obj* engine, int port, bool all);
 // remote.cpp and cmact.cpp: the engine's other start modes and their commit
 int remote_init(Obj* engine, void* context, void* update, void* modified, bool data, int network_mode, int access_mode);
 int remote_commit(Obj* engine);
 int cmact_init(Obj* engine, void* context, void* update, void* modified, void* cmapars, bool data, int network_mode, int access_mode);
+int cmact_commit(Obj* engine);
+// remote.cpp: CmSecurity.ValidateSignedLogFile
+int validate_signed_log_file(Obj* security, void* pub_key_file, void* log_path);
 
 // product items (product.cpp)
 enum { SELECT_CODE = 0, SELECT_FULL_FEATURE_MAP = 1, SELECT_PARTIAL_FEATURE_MAP = 2, SELECT_INDEX = 3, SELECT_ITEM_REFERENCE = 4 };
