@@ -2,6 +2,38 @@
 // Grouped by the wrapper class they serve. See standin.h for the object model.
 #include "standin.h"
 
+// NamedUserCheckModeId
+static const int kModeUserName = 1, kModeDomainAndUserName = 2, kModeUserDefinedText = 3;
+// CountrySpecificLicenseParamSet.PropertyId
+static const int kCountries = 1;
+
+// A user entry names its user one way at a time: the mode, and the text of that way.
+static int set_user(void* h, int mode, const char* k, void* text, void* user, bool overwrite) {
+  if (null_arg(text, k) || (k == std::string("DomainName") && null_arg(user, "cmstrUser"))) return E_INVALID_ARG;
+  if (mode < kModeUserName || mode > kModeUserDefinedText) return E_INVALID_ARG;
+  long long save = get(h, "IsSavePlainTextMode"), single = get(h, "IsSingleAllocation");
+  reset(h);
+  put(h, "Mode", mode), put(h, "AllowOverwrittenUserInfo", overwrite), put(h, "IsSavePlainTextMode", save), put(h, "IsSingleAllocation", single);
+  put_part(h, k, text);
+  if (user) put_part(h, "UserName", user);
+  return E_OK;
+}
+
+static int set_name_list(void* h, int mode, U32 id, bool overwrite) {
+  if (mode < kModeUserName || mode > kModeUserDefinedText) return E_INVALID_ARG;
+  put(h, "Mode", mode), put(h, "NameListId", id), put(h, "UseNameList", 1), put(h, "AllowOverwrittenUserInfo", overwrite);
+  return E_OK;
+}
+
+static int set_countries(void* h, void* list, const char* which) {
+  if (null_arg(list, "countryCodes")) return E_INVALID_ARG;
+  if (size(list) == 0) return E_INVALID_ARG;
+  reset(h);
+  put_part(h, "Countries", list);
+  put(h, which, 1);
+  return E_OK;
+}
+
 // AccessPasswordPio
 API int AccessPasswordPio_GetClassType(void* h) { return ctype(h); }
 API void delete_AccessPasswordPio(void* h) { del(h); }
@@ -37,7 +69,7 @@ API void* ExpirationTimePio_SWIGUpcast(void* h) { return h; }
 API int ExtProtectedDataPio_GetClassType(void* h) { return ctype(h); }
 API void delete_ExtProtectedDataPio(void* h) { del(h); }
 API void* ExtProtectedDataPio_Data(void* h) { return part(h, "Data", "CmByteArray"); }
-API int ExtProtectedDataPio_Size(void* h) { return size(h); }
+API int ExtProtectedDataPio_Size(void* h) { return (int)str(opt(h, "Data")).size(); }
 API void* ExtProtectedDataPio_SWIGUpcast(void* h) { return h; }
 
 // FeatureMapPio
@@ -53,7 +85,7 @@ API U32 HiddenDataPio_AccessCode(void* h) { return get(h, "AccessCode"); }
 API void* HiddenDataPio_Data(void* h) { return part(h, "Data", "CmByteArray"); }
 API B HiddenDataPio_IsAccessCodeAvailable(void* h) { return get(h, "IsAccessCodeAvailable") != 0; }
 API B HiddenDataPio_IsDataAvailable(void* h) { return get(h, "IsDataAvailable") != 0; }
-API int HiddenDataPio_Size(void* h) { return size(h); }
+API int HiddenDataPio_Size(void* h) { return (int)get(h, "Size"); }
 API void* HiddenDataPio_SWIGUpcast(void* h) { return h; }
 
 // LicenseQuantityPio
@@ -103,7 +135,7 @@ API void* ProductCodePio_SWIGUpcast(void* h) { return h; }
 API int ProtectedDataPio_GetClassType(void* h) { return ctype(h); }
 API void delete_ProtectedDataPio(void* h) { del(h); }
 API void* ProtectedDataPio_Data(void* h) { return part(h, "Data", "CmByteArray"); }
-API int ProtectedDataPio_Size(void* h) { return size(h); }
+API int ProtectedDataPio_Size(void* h) { return (int)str(opt(h, "Data")).size(); }
 API void* ProtectedDataPio_SWIGUpcast(void* h) { return h; }
 
 // StatusPio
@@ -115,7 +147,7 @@ API void* StatusPio_SWIGUpcast(void* h) { return h; }
 // SecretDataPio
 API int SecretDataPio_GetClassType(void* h) { return ctype(h); }
 API void delete_SecretDataPio(void* h) { del(h); }
-API int SecretDataPio_Size(void* h) { return size(h); }
+API int SecretDataPio_Size(void* h) { return (int)get(h, "Size"); }
 API void* SecretDataPio_SWIGUpcast(void* h) { return h; }
 
 // TextPio
@@ -135,14 +167,14 @@ API int UsagePeriodPio_GetClassType(void* h) { return ctype(h); }
 API void delete_UsagePeriodPio(void* h) { del(h); }
 API void* UsagePeriodPio_StartTime(void* h) { return part(h, "StartTime", "CmDateTime"); }
 API U32 UsagePeriodPio_Value(void* h) { return get(h, "Value"); }
-API B UsagePeriodPio_IsActive(void* h) { return get(h, "IsActive") != 0; }
+API B UsagePeriodPio_IsActive(void* h) { return secs_of(opt(h, "StartTime")) != 0; }
 API void* UsagePeriodPio_SWIGUpcast(void* h) { return h; }
 
 // UserDataPio
 API int UserDataPio_GetClassType(void* h) { return ctype(h); }
 API void delete_UserDataPio(void* h) { del(h); }
 API void* UserDataPio_Data(void* h) { return part(h, "Data", "CmByteArray"); }
-API int UserDataPio_Size(void* h) { return size(h); }
+API int UserDataPio_Size(void* h) { return (int)str(opt(h, "Data")).size(); }
 API void* UserDataPio_SWIGUpcast(void* h) { return h; }
 
 // NamedUserPio
@@ -186,13 +218,13 @@ API void* CountrySpecificLicenseParamSet_Clone(void* h) { return dup(h); }
 API void* new_CountrySpecificLicenseParamSet__SWIG_0() { return mk("CountrySpecificLicenseParamSet"); }
 API void* new_CountrySpecificLicenseParamSet__SWIG_1(void* countrySpecificLicensePars) { return null_arg(countrySpecificLicensePars, "countrySpecificLicensePars") ? nullptr : dup(countrySpecificLicensePars); }
 API void delete_CountrySpecificLicenseParamSet(void* h) { del(h); }
-API void* CountrySpecificLicenseParamSet_Countries(void* h) { TODO; return 0; }
+API void* CountrySpecificLicenseParamSet_Countries(void* h) { return part(h, "Countries", "CountryCodeList"); }
 API B CountrySpecificLicenseParamSet_ContainsAllowedCountries(void* h) { return get(h, "ContainsAllowedCountries") != 0; }
 API B CountrySpecificLicenseParamSet_ContainsDeclinedCountries(void* h) { return get(h, "ContainsDeclinedCountries") != 0; }
-API int CountrySpecificLicenseParamSet_SetAllowedCountries(void* h, void* countryCodes) { return put_part(h, "AllowedCountries", countryCodes); }
-API int CountrySpecificLicenseParamSet_SetDeclinedCountries(void* h, void* countryCodes) { return put_part(h, "DeclinedCountries", countryCodes); }
-API B CountrySpecificLicenseParamSet_IsParameterSet(void* h, int idProperty) { TODO; return 0; }
-API void CountrySpecificLicenseParamSet_ResetParameter(void* h, int idProperty) { TODO;  }
+API int CountrySpecificLicenseParamSet_SetAllowedCountries(void* h, void* countryCodes) { return set_countries(h, countryCodes, "ContainsAllowedCountries"); }
+API int CountrySpecificLicenseParamSet_SetDeclinedCountries(void* h, void* countryCodes) { return set_countries(h, countryCodes, "ContainsDeclinedCountries"); }
+API B CountrySpecificLicenseParamSet_IsParameterSet(void* h, int idProperty) { return idProperty == kCountries && has(h, "Countries"); }
+API void CountrySpecificLicenseParamSet_ResetParameter(void* h, int idProperty) { if (idProperty == kCountries) reset(h); }
 API void CountrySpecificLicenseParamSet_Reset(void* h) { reset(h); }
 
 // CustomerOwnedLicenseInfoParamSet
@@ -235,16 +267,16 @@ API U32 HiddenDataParamSet_AccessCode(void* h) { return get(h, "AccessCode"); }
 API void* HiddenDataParamSet_Data(void* h) { return part(h, "Data", "CmByteArray"); }
 API unsigned char HiddenDataParamSet_ExtendedType(void* h) { return get(h, "ExtendedType"); }
 API B HiddenDataParamSet_IsAccessCodeSet(void* h) { return has(h, "AccessCode"); }
-API B HiddenDataParamSet_IsHiddenDataSet(void* h) { return has(h, "HiddenData"); }
+API B HiddenDataParamSet_IsHiddenDataSet(void* h) { return has(h, "Data"); }
 API B HiddenDataParamSet_IsRandomData(void* h) { return get(h, "IsRandomData") != 0; }
-API int HiddenDataParamSet_Size(void* h) { return size(h); }
-API B HiddenDataParamSet_UseDefaultAccessCode(void* h) { return get(h, "UseDefaultAccessCode") != 0; }
+API int HiddenDataParamSet_Size(void* h) { return (int)str(opt(h, "Data")).size(); }
+API B HiddenDataParamSet_UseDefaultAccessCode(void* h) { return !has(h, "AccessCode"); }
 API void* HiddenDataParamSet_SWIGUpcast(void* h) { return h; }
 
 // LicenseQuantityParamSet
 API int LicenseQuantityParamSet_GetClassType(void* h) { return ctype(h); }
 API void delete_LicenseQuantityParamSet(void* h) { del(h); }
-API B LicenseQuantityParamSet_AreAccessPermissionsSet(void* h) { return get(h, "AreAccessPermissionsSet") != 0; }
+API B LicenseQuantityParamSet_AreAccessPermissionsSet(void* h) { return has(h, "AccessPermissions"); }
 API B LicenseQuantityParamSet_IsDecrement(void* h) { return get(h, "IsDecrement") != 0; }
 API B LicenseQuantityParamSet_IsIncrement(void* h) { return get(h, "IsIncrement") != 0; }
 API B LicenseQuantityParamSet_IsLicenseTagSet(void* h) { return has(h, "LicenseTag"); }
@@ -304,17 +336,17 @@ API U32 UserEntryParamSet_NameListId(void* h) { return get(h, "NameListId"); }
 API void* UserEntryParamSet_PlainText(void* h) { return part(h, "PlainText", "CmString"); }
 API B UserEntryParamSet_UseNameList(void* h) { return get(h, "UseNameList") != 0; }
 API void UserEntryParamSet_Reset(void* h) { reset(h); }
-API int UserEntryParamSet_SetDomainAndUserName__SWIG_0(void* h, void* cmstrDomain, void* cmstrUser, B fAllowOverwrittenUserInfo) { TODO; return 0; }
-API int UserEntryParamSet_SetDomainAndUserName__SWIG_1(void* h, void* cmstrDomain, void* cmstrUser) { TODO; return 0; }
-API int UserEntryParamSet_SetNameListId__SWIG_0(void* h, int idMode, U32 ulNameListId, B fAllowOverwrittenUserInfo) { TODO; return 0; }
-API int UserEntryParamSet_SetNameListId__SWIG_1(void* h, int idMode, U32 ulNameListId) { TODO; return 0; }
-API int UserEntryParamSet_SetPlainText__SWIG_0(void* h, int idMode, void* cmstrPlainText, B fAllowOverwrittenUserInfo) { TODO; return 0; }
-API int UserEntryParamSet_SetPlainText__SWIG_1(void* h, int idMode, void* cmstrPlainText) { TODO; return 0; }
-API int UserEntryParamSet_SetSavePlainTextMode(void* h, B fSavePlainText) { return put(h, "SavePlainTextMode", fSavePlainText); }
-API int UserEntryParamSet_SetSingleAllocation(void* h, B fSingleAllocation) { return put(h, "SingleAllocation", fSingleAllocation); }
-API int UserEntryParamSet_SetUserDefinedText(void* h, void* cmstrText) { return put_part(h, "UserDefinedText", cmstrText); }
-API int UserEntryParamSet_SetUserName__SWIG_0(void* h, void* cmstrUser, B fAllowOverwrittenUserInfo) { TODO; return 0; }
-API int UserEntryParamSet_SetUserName__SWIG_1(void* h, void* cmstrUser) { return put_part(h, "UserName", cmstrUser); }
+API int UserEntryParamSet_SetDomainAndUserName__SWIG_0(void* h, void* cmstrDomain, void* cmstrUser, B fAllowOverwrittenUserInfo) { return set_user(h, kModeDomainAndUserName, "DomainName", cmstrDomain, cmstrUser, fAllowOverwrittenUserInfo); }
+API int UserEntryParamSet_SetDomainAndUserName__SWIG_1(void* h, void* cmstrDomain, void* cmstrUser) { return set_user(h, kModeDomainAndUserName, "DomainName", cmstrDomain, cmstrUser, false); }
+API int UserEntryParamSet_SetNameListId__SWIG_0(void* h, int idMode, U32 ulNameListId, B fAllowOverwrittenUserInfo) { return set_name_list(h, idMode, ulNameListId, fAllowOverwrittenUserInfo); }
+API int UserEntryParamSet_SetNameListId__SWIG_1(void* h, int idMode, U32 ulNameListId) { return set_name_list(h, idMode, ulNameListId, false); }
+API int UserEntryParamSet_SetPlainText__SWIG_0(void* h, int idMode, void* cmstrPlainText, B fAllowOverwrittenUserInfo) { return set_user(h, idMode, "PlainText", cmstrPlainText, nullptr, fAllowOverwrittenUserInfo); }
+API int UserEntryParamSet_SetPlainText__SWIG_1(void* h, int idMode, void* cmstrPlainText) { return set_user(h, idMode, "PlainText", cmstrPlainText, nullptr, false); }
+API int UserEntryParamSet_SetSavePlainTextMode(void* h, B fSavePlainText) { return put(h, "IsSavePlainTextMode", fSavePlainText); }
+API int UserEntryParamSet_SetSingleAllocation(void* h, B fSingleAllocation) { return put(h, "IsSingleAllocation", fSingleAllocation); }
+API int UserEntryParamSet_SetUserDefinedText(void* h, void* cmstrText) { return set_user(h, kModeUserDefinedText, "UserDefinedText", cmstrText, nullptr, get(h, "AllowOverwrittenUserInfo") != 0); }
+API int UserEntryParamSet_SetUserName__SWIG_0(void* h, void* cmstrUser, B fAllowOverwrittenUserInfo) { return set_user(h, kModeUserName, "UserName", cmstrUser, nullptr, fAllowOverwrittenUserInfo); }
+API int UserEntryParamSet_SetUserName__SWIG_1(void* h, void* cmstrUser) { return set_user(h, kModeUserName, "UserName", cmstrUser, nullptr, false); }
 
 // ProductCodeParamSet
 API int ProductCodeParamSet_GetClassType(void* h) { return ctype(h); }
@@ -334,7 +366,7 @@ API void delete_SecretDataParamSet(void* h) { del(h); }
 API unsigned char SecretDataParamSet_ExtendedType(void* h) { return get(h, "ExtendedType"); }
 API void* SecretDataParamSet_Data(void* h) { return part(h, "Data", "CmByteArray"); }
 API B SecretDataParamSet_IsRandomData(void* h) { return get(h, "IsRandomData") != 0; }
-API int SecretDataParamSet_Size(void* h) { return size(h); }
+API int SecretDataParamSet_Size(void* h) { return (int)str(opt(h, "Data")).size(); }
 API void* SecretDataParamSet_SWIGUpcast(void* h) { return h; }
 
 // TextPioParamSet

@@ -8,6 +8,7 @@
 // objects an accessor returns, the same one each time) and its rows (the entries of a table).
 #pragma once
 
+#include <algorithm>
 #include <cstdint>
 #include <map>
 #include <string>
@@ -135,6 +136,8 @@ U32 feature_map(const void* item);
 // one, the one whose feature map equals (or, partial, shares a bit with) value, the value-th one with
 // that product code, or the one whose item reference is value. Null if there is none.
 Obj* select_product_item(Obj* firm_item, U32 code, int how, long long value);
+// A new param set of that class (a ProductItemParamSetBase) for the product code.
+Obj* item_params(const char* cls, U32 code);
 
 // error codes, as TeldevelCmHipApi lists them
 enum {
