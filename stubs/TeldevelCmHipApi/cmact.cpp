@@ -2,20 +2,30 @@
 // Grouped by the wrapper class they serve. See standin.h for the object model.
 //
 // CmAct files use the stand-in's file format (core.cpp): the first line
-// "CMHIP-FILE <CmFileTypeId> <mask> <serial> <firm code>", then the tree, which holds one "+ CmBox"
-// row with the box's mask and serial code.
-// - A licence request (type 3, or 6 from box memory; CmBoxProgrammer.CreateRemoteContext writes it
-//   for a box of DeviceType 5 or 16) holds the box row with the box's values as the box file lists
-//   them; for the host of a CmAct box these are
+// "CMHIP-FILE <CmFileTypeId> <mask> <serial> <firm code>", then the tree, which holds a "+ CmBox" row
+// with the mask and serial code of the first line.
+// - A licence request (type 3, or 6 from box memory), as CmBoxProgrammer.CreateRemoteContext writes
+//   it for a box of DeviceType 16 (or 5, box memory): as its own list the firm codes it was made for
+//   (= [6000010]), then the box row with the box's values as the box file lists them. For the host of
+//   a CmAct box these are
 //     HostName "pc-17"                  CmActHostInfo.Name
-//     FingerPrint HostInfoFingerPrint   the fingerprint's parts (16-bit numbers; the bytes of a
-//       = [4660 22136]                  CmByteArray "FingerPrint #12345678" give one part per two)
-//   and, when the box has them, Platform, IsVirtualMachineDetected, Generation, LicenseOptions,
-//   ProductSerialNumber, CmActId, TelephoneId, ...
-// - A licence file (type 5) is written by ProgrammingEngine.Initialize with a CmActParamSet and again
-//   by every programming call after it: at its top the CmActParamSet's values under the names of its
-//   getters and Generation (NewGeneration if set, else the request's), then the box row as
+//     FingerPrint HostInfoFingerPrint   the fingerprint's parts, 16-bit numbers (a byte array
+//       = [4660 22136]                  "FingerPrint #12345678" gives one part per two bytes)
+//   and, if the box has them, Platform, IsVirtualMachineDetected, Generation, ProductSerialNumber,
+//   CmActId, TelephoneId, LicenseOptions, ...
+// - ProgrammingEngine.Initialize with a CmActParamSet reads such a request and checks it against the
+//   CmActParamSet: a firm code set (else CMHIP_ERROR_MISSING_PARAM) that the request was made for
+//   (else ..._INVALID_TARGET_FC) and that has a licence profile (else ..._NO_LICENSE_PROFILE); the
+//   request's CmActId among the AllowedCmActIds if any, its Platform among the PermittedPlatforms if
+//   both are set, its Generation equal to the OldGeneration if set (else ..._UNSUPPORTED_PARAM); no
+//   IsVirtualMachineDetected unless the LicenseOptions have eCmActLicOptAllowVm (else
+//   ..._CMACT_VM_NOT_PERMITTED). A file that is not a CmAct request gives ..._WRONG_FILE_TYPE, a
+//   damaged one ..._CMACT_FILE_CORRUPT. The request's box becomes the engine's target box, with the
+//   NewGeneration as its Generation if set, and firm and product items can be programmed on it.
+// - The licence file (type 5), written by Initialize and again by every programming call after it,
+//   holds at its top the CmActParamSet's values under the names of its getters, then the box row as
 //   programmed. The modified context, if asked for, is the request with the box row as programmed.
+//   The data overloads put these files' text into the caller's byte arrays.
 // A property that a file does not hold at its top is taken from its box row. Computed properties:
 //   CmActId            "<mask>-<serial>", unless the file gives one
 //   TelephoneId        unless given, weight("<CmActId>/<host name>") mod 10^9, where weight(text) is
@@ -26,16 +36,22 @@
 //                      VendorWebPortal and VendorWebService joined by "\n" (none if all are empty)
 //   SmartBindNameHash  unless given and if BindingFlags has eCmActBindingSmart, weight(host name)
 //                      mod 2^32 as 4 bytes, most significant first
+//   UniversalCmFilePropertySet: CreatorName and versions are the ApplicationName and versions,
+//   HardwareIdentifier the file's mask and serial; IsFullFeaturedInputFile is true for the files an
+//   engine starts from (types 1, 2, 3, 6, 11 and 12).
 //
 // The codes of CmActControl are groups of decimal digits joined by "-"; the last group is a check:
-// the sum of all digits before it, mod 100, as two digits.
+// the sum of all digits before it, mod 100, as two digits. A code that does not parse or whose check
+// is wrong gives CMHIP_ERROR_CMACT_DATA_CORRUPT.
 //   installation id  <telephone id>-<generation>-<client security key, 3 digits per byte>-<check>,
 //                    e.g. 0012345678-0000000002-001002003-44
 //   activation code  <mask code>-<serial code>-<check>, e.g. 1-3000123-10
 //   activation key   <firm code, 10 digits>-<telephone id, 10 digits>-<P, 5 digits>-<check>, where P
-//                    is weight("<product id major>/<installation id>") mod 100000
+//                    is weight("<product id major>/<installation id>") mod 100000; it needs an
+//                    initialised engine with a licence profile for the firm code.
 #include "standin.h"
 
+#include <algorithm>
 #include <cstdint>
 #include <memory>
 
@@ -129,14 +145,19 @@ static void copy_value(Obj* dst, const std::string& to, const Obj* body, const s
   else put(dst, to, get(o, from));
 }
 
+static int why(std::string* error, const std::string& text, int code) {
+  *error = text;
+  return code;
+}
+
 // Parses a CmAct file: E_WRONG_FILE_TYPE if it is not one, E_CMACT_FILE_CORRUPT if it is damaged.
 static int read_cmact(const std::string& text, FileHead* head, Obj* body, std::string* error) {
   int rc = file_parse(text, head, body, error);
-  if (rc == E_FILE_CORRUPT) return *error = "corrupt CmAct file, " + *error, E_CMACT_FILE_CORRUPT;
+  if (rc == E_FILE_CORRUPT) return why(error, "corrupt CmAct file, " + *error, E_CMACT_FILE_CORRUPT);
   if (rc != E_OK) return rc;
-  if (head->type < 1 || head->type > 6) return *error = "file type " + std::to_string(head->type) + " is not a CmAct file", E_WRONG_FILE_TYPE;
+  if (head->type < 1 || head->type > 6) return why(error, "file type " + std::to_string(head->type) + " is not a CmAct file", E_WRONG_FILE_TYPE);
   Obj* box = box_row(body);
-  if (!box || get(box, "MaskCode") != head->mask || get(box, "SerialCode") != head->serial) return *error = "corrupt CmAct file, it holds no box " + std::to_string(head->mask) + "-" + std::to_string(head->serial), E_CMACT_FILE_CORRUPT;
+  if (!box || get(box, "MaskCode") != head->mask || get(box, "SerialCode") != head->serial) return why(error, "corrupt CmAct file, it holds no box " + std::to_string(head->mask) + "-" + std::to_string(head->serial), E_CMACT_FILE_CORRUPT);
   return E_OK;
 }
 
@@ -528,7 +549,8 @@ API U32 CmActProductDescription_FeatureMap(void* h) { return get(h, "FeatureMap"
 API U32 CmActProductDescription_ProductCode(void* h) { return get(h, "ProductCode"); }
 API void* CmActProductDescription_SWIGUpcast(void* h) { return h; }
 
-// UniversalCmFilePropertySet: filled by universal_file_properties.
+// UniversalCmFilePropertySet: filled by universal_file_properties; SmartBindHeuristic is -1 if the
+// file has none.
 API int UniversalCmFilePropertySet_GetClassType(void* h) { return ctype(h); }
 API void delete_UniversalCmFilePropertySet(void* h) { del(h); }
 API B UniversalCmFilePropertySet_IsFullFeaturedInputFile(void* h) { return get(h, "IsFullFeaturedInputFile") != 0; }
@@ -596,7 +618,8 @@ int cmact_init(Obj* e, void* context, void* update, void* modified, void* cmapar
     put_part(e, "UpdateFile", update);
     if (modified) put_part(e, "ModifiedContextFile", modified);
   }
-  add_row(boxes(e), dup(box_row(&body)));
+  Obj* box = add_row(boxes(e), dup(box_row(&body)));
+  if (has(cmapars, "NewGeneration")) put(box, "Generation", get(cmapars, "NewGeneration"));
   if ((rc = cmact_commit(e)) != E_OK) return rc;
   put(e, "Mode", MODE_CMACT);
   return ok(e);
@@ -618,7 +641,6 @@ int cmact_commit(Obj* e) {
   if (!pars || !box || file_parse(str(opt(e, "Context")), &head, &request, nullptr) != E_OK || !box_row(&request)) return fail(e, E_NOT_INITIALIZED, "no CmAct licence is being created");
   std::unique_ptr<Obj> licence(dup(pars));
   drop(licence.get(), "LastErrorCode"), drop(licence.get(), "LastErrorText");
-  put(licence.get(), "Generation", has(pars, "NewGeneration") ? get(pars, "NewGeneration") : value(&request, "Generation"));
   add_row(licence.get(), dup(box));
   assign(box_row(&request), box);
   FileHead out = head;

@@ -67,6 +67,9 @@ static const int kDefaultHiddenBlock = 242;
 static const long long kDependencyDefault = 7;
 
 API B BorrowItemParamSetTable_IsFull(void* h);  // modules.cpp
+API int CmSecurity_CanAddProductItem__SWIG_0(void* h, U32 ulFirmCode, U32 ulProductCode);  // engine.cpp
+API int CmSecurity_CanUpdateProductItem__SWIG_0(void* h, U32 ulFirmCode, U32 ulProductCode);
+API int CmSecurity_CanDeleteProductItem__SWIG_1(void* h, U32 ulFirmCode);
 
 Obj* pio(const void* item, int type, int ext) {
   for (Obj* o : part(O(item), "ProductItemOptions", "ProductItemOptionTable")->rows)
@@ -231,8 +234,9 @@ static int set_wrapped(void* h, int type, const char* k, void* pars) {
 static int add_universal(void* h, void* pars) {
   if (null_arg(pars, "universalDataPars")) return E_INVALID_ARG;
   Obj* list = part(h, "UniversalDataParameterSets", "UniversalDataPioParamSetList");
+  long long idx = has(pars, "Index") ? get(pars, "Index") : size(list);
   Obj* u = add_row(list, mk("UniversalDataPioParamSet"));
-  put(u, "Type", T_UNIVERSAL), put(u, "ExtendedType", size(list) - 1), put(u, "Index", size(list) - 1), put(u, "HasData", 1);
+  put(u, "Type", T_UNIVERSAL), put(u, "ExtendedType", idx), put(u, "Index", idx), put(u, "HasData", 1);
   put_part(u, "Parameters", pars);
   return E_OK;
 }
@@ -450,13 +454,27 @@ static int make_option(Obj* s, Obj* old, Obj** out) {
   return E_OK;
 }
 
-static int next_reference(Obj* firm_item) {
+// The next item reference of the firm item, counting the item being programmed and its module items.
+static int next_reference(Obj* firm_item, Obj* current = nullptr) {
+  std::vector<Obj*> items = part(firm_item, "ProductItems", "ProductItemTable")->rows;
+  if (current) items.push_back(current);
   long long last = 0;
-  for (Obj* item : part(firm_item, "ProductItems", "ProductItemTable")->rows) {
+  for (Obj* item : items) {
     last = std::max(last, get(item, "ItemReference"));
     for (Obj* m : part(item, "ModuleItems", "ModuleItemTable")->rows) last = std::max(last, get(m, "ItemReference"));
   }
   return (int)last + 1;
+}
+
+static Obj* code_option(U32 code) {
+  Obj* o = mk("ProductCodePio");
+  put(o, "Type", T_PRODUCT_CODE), put(o, "Value", code), put(o, "DependencyControlMask", kDependencyDefault);
+  return o;
+}
+
+static U32 code_of(Obj* params) {
+  Obj* ps = find_set(sets(params), T_PRODUCT_CODE, -1);
+  return ps ? (U32)get(ps, "Value") : (U32)get(params, "TargetProductCode");
 }
 
 static void put_option(Obj* item, Obj* old, Obj* o) {
@@ -495,9 +513,11 @@ static int program_modules(Obj* firm_item, Obj* item, Obj* params) {
     if (!found) {
       long long id = 0;
       for (Obj* r : modules->rows) id = std::max(id, get(r, "ModuleItemIdentifier"));
+      int ref = next_reference(firm_item, item);
       found = add_row(modules, mk("ModuleItemPio"));
-      put(found, "Type", T_MODULE_ITEM), put(found, "ModuleItemIdentifier", id + 1), put(found, "ItemReference", next_reference(firm_item));
+      put(found, "Type", T_MODULE_ITEM), put(found, "ModuleItemIdentifier", id + 1), put(found, "ItemReference", ref);
       put(found, "DependencyControlMask", kDependencyDefault);
+      put_option(found, nullptr, code_option(code_of(mp)));
     }
     if (int rc = program(firm_item, found, mp, false)) return rc;
   }
@@ -602,15 +622,13 @@ static int add_item(void* h, U16 mask, U32 serial, U32 firm_code, void* params) 
   Obj* e = engine_of(h);
   Obj* fi = nullptr;
   if (int rc = start(h, mask, serial, firm_code, &fi)) return rc;
-  Obj* ps = find_set(sets(params), T_PRODUCT_CODE, -1);
-  U32 code = ps ? (U32)get(ps, "Value") : target_code(O(params));
+  U32 code = code_of(O(params));
+  if (int rc = firm_code ? CmSecurity_CanAddProductItem__SWIG_0(part(e, "Security", "CmSecurity"), firm_code, code) : E_OK) return fail(e, rc, "the licence profile does not permit adding this product item");
   Obj* fm = find_set(sets(params), T_FEATURE_MAP, -1);
   if (select_product_item(fi, code, SELECT_FULL_FEATURE_MAP, fm ? get(fm, "Value") : 0)) return fail(e, E_PI_EXISTS, "product item " + std::to_string(code) + " with that feature map exists");
   Obj* item = mk("ProductItem");
   put(item, "ItemReference", next_reference(fi));
-  Obj* code_option = mk("ProductCodePio");
-  put(code_option, "Type", T_PRODUCT_CODE), put(code_option, "Value", code), put(code_option, "DependencyControlMask", kDependencyDefault);
-  put_option(item, nullptr, code_option);
+  put_option(item, nullptr, code_option(code));
   if (int rc = program(fi, item, O(params), true)) {
     delete item;
     return fail(e, rc, "the product item could not be programmed");
@@ -631,6 +649,7 @@ static int update_item(void* h, U16 mask, U32 serial, U32 firm_code, void* param
   if (int rc = start(h, mask, serial, firm_code, &fi)) return rc;
   Obj* item = find_item(fi, O(params));
   if (!item) return automatic_add ? add_item(h, mask, serial, firm_code, params) : fail(e, E_PI_NOT_FOUND, "product item " + std::to_string(target_code(O(params))) + " not found");
+  if (int rc = firm_code ? CmSecurity_CanUpdateProductItem__SWIG_0(part(e, "Security", "CmSecurity"), firm_code, product_code(item)) : E_OK) return fail(e, rc, "the licence profile does not permit updating this product item");
   Obj* work = dup(item);
   work->parent = item->parent;
   int rc = program(fi, work, O(params), false);
@@ -645,6 +664,7 @@ static int delete_items(void* h, U16 mask, U32 serial, U32 firm_code, Match matc
   Obj* e = engine_of(h);
   Obj* fi = nullptr;
   if (int rc = start(h, mask, serial, firm_code, &fi)) return rc;
+  if (int rc = firm_code ? CmSecurity_CanDeleteProductItem__SWIG_1(part(e, "Security", "CmSecurity"), firm_code) : E_OK) return fail(e, rc, "the licence profile does not permit deleting product items");
   Obj* table = part(fi, "ProductItems", "ProductItemTable");
   bool found = false;
   for (int i = 0; i < size(table); i++)

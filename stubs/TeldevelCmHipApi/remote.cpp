@@ -8,7 +8,8 @@
 //
 // - A context (type 8) holds, as its own list, the firm codes it was made for, then the box row with
 //   all its values and, in FirmItems, only the box's firm items of those codes. On a CmAct box
-//   (DeviceType 5 or 16) the same body is a CmAct licence request (type 3, or 6 for box memory, 5).
+//   (DeviceType 5, box memory, or 16) the same file is a CmAct licence request: type 6 for box
+//   memory, else 3.
 //       CMHIP-FILE 8 1 3000123 6000010
 //       = [6000010]
 //       + CmBox
@@ -35,7 +36,9 @@
 //   box: it sets the values and parts, removes the deleted firm items and puts each firm item of the
 //   update in place of the box's one with that firm code, or adds it. MergeUpdates merges updates of
 //   one box into one the same way, a later update winning over an earlier one.
-// - A modified context (type 9) is the context as it stands after the update.
+// - A modified context (type 9) is the context as it stands after the update; a remote engine can
+//   start from it as from a context.
+// The remote engine writes the update and the modified context anew at each programming call.
 //
 // Signed logs (CmSecurity.ValidateSignedLogFile), plain text and no cryptography:
 // - The public key file's first line is "CMHIP-SIGN-KEY <key id> <firm code>".
@@ -108,7 +111,7 @@ static std::string pruned(const Obj* o) {
 }
 
 // The update that turns box `before` into `after` (the shape above), a new CmBox row.
-Obj* update_body(const Obj* before, const Obj* after) {
+static Obj* update_body(const Obj* before, const Obj* after) {
   Obj* row = mk("CmBox");
   put(row, "MaskCode", get(after, "MaskCode")), put(row, "SerialCode", get(after, "SerialCode"));
   for (auto& n : after->num)
@@ -128,7 +131,7 @@ Obj* update_body(const Obj* before, const Obj* after) {
 
 // Applies an update row to a box or, with merging, to another update row (which then also keeps
 // the deleted firm codes).
-void apply_update(Obj* box, const Obj* update, bool merging) {
+static void apply_update(Obj* box, const Obj* update, bool merging) {
   for (auto& n : update->num) put(box, n.first, n.second);
   for (auto& p : update->parts)
     if (p.first != "FirmItems" && p.first != "DeletedFirmCodes") put_part(box, p.first, p.second);
@@ -284,7 +287,7 @@ API void* CmBoxProgrammer_SWIGUpcast(void* h) { return h; }
 
 // ---------------------------------------------------------------------------------------------
 // CmFileInfo: reads the head of a file or data of the stand-in's format; a CmAct or universal file
-// also gives its box row as CmActFileProperties or UniversalCmFileProperties.
+// also gives its properties (cmact.cpp fills them), other files none.
 
 static int file_info(void* h, void* src, bool data) {
   for (const char* k : {"FileType", "MaskCode", "SerialCode", "FirmCode", "IsCmActFile", "IsMultiFirmItemFile", "IsUniversalLicenseFile", "FileName", "CmActFileProperties", "UniversalCmFileProperties"}) drop(h, k);
@@ -295,12 +298,8 @@ static int file_info(void* h, void* src, bool data) {
   bool cmact = head.type <= CMACT_REQUEST_BOX_MEMORY, universal = head.type >= 11 && head.type <= 14;
   put(h, "FileType", head.type), put(h, "MaskCode", head.mask), put(h, "SerialCode", head.serial), put(h, "FirmCode", head.firm);
   put(h, "IsCmActFile", cmact), put(h, "IsUniversalLicenseFile", universal), put(h, "IsMultiFirmItemFile", head.firm == 0);
-  if ((cmact || universal) && at(&body, 0)) {
-    const char* cls = cmact ? "CmActFilePropertySet" : "UniversalCmFilePropertySet";
-    Obj* properties = part(h, cmact ? "CmActFileProperties" : "UniversalCmFileProperties", cls);
-    assign(properties, at(&body, 0));
-    properties->cls = cls;
-  }
+  if (cmact) cmact_file_properties(part(h, "CmActFileProperties", "CmActFilePropertySet"), head, &body);
+  if (universal) universal_file_properties(part(h, "UniversalCmFileProperties", "UniversalCmFilePropertySet"), head, &body);
   return ok(h);
 }
 

@@ -124,6 +124,9 @@ int remote_init(Obj* engine, void* context, void* update, void* modified, bool d
 int remote_commit(Obj* engine);
 int cmact_init(Obj* engine, void* context, void* update, void* modified, void* cmapars, bool data, int network_mode, int access_mode);
 int cmact_commit(Obj* engine);
+// cmact.cpp: fill a CmActFilePropertySet / UniversalCmFilePropertySet from a file file_parse read
+void cmact_file_properties(Obj* set, const FileHead& head, const Obj* body);
+void universal_file_properties(Obj* set, const FileHead& head, const Obj* body);
 // remote.cpp: CmSecurity.ValidateSignedLogFile
 int validate_signed_log_file(Obj* security, void* pub_key_file, void* log_path);
 
