@@ -55,7 +55,6 @@
 #include <cstdint>
 #include <memory>
 
-static const int E_CMACT_VM_NOT_PERMITTED = E_BASE + 59;
 enum { FILE_REQUEST = 3, FILE_LICENSE = 5, FILE_REQUEST_BOX_MEMORY = 6, DEVICE_BOX_MEMORY = 5 };
 enum { STATUS_FILE = 256, STATUS_ACTIVATE_BY_FILE = 2048, STATUS_ACTIVE = 4096, STATUS_VM_DETECTED = 67108864 };
 static const long long kBindingSmart = 67108864, kAllowVm = 1, kMaxDescriptions = 2000;

@@ -56,7 +56,6 @@
 #include <sstream>
 
 enum { CMACT_REQUEST = 3, CMACT_LICENSE = 5, CMACT_REQUEST_BOX_MEMORY = 6, CONTEXT = 8, MODIFIED_CONTEXT = 9, UPDATE = 10, LAST_FILE_TYPE = 16 };
-static const int E_RAC_NO_BOX_DATA = E_BASE + 12;
 
 static std::string box_name(long long mask, long long serial) { return std::to_string(mask) + "-" + std::to_string(serial); }
 

@@ -59,10 +59,14 @@ namespace TeldevelCmHipApi.Tests
             return path;
         }
 
+        // A box or programmer wrapper does not keep its engine alive: the tests keep every engine.
+        private static readonly System.Collections.Generic.List<ProgrammingEngine> engines = new System.Collections.Generic.List<ProgrammingEngine>();
+
         /// <summary>A direct-programming engine started on the current box file.</summary>
         public static ProgrammingEngine Engine()
         {
             var engine = new ProgrammingEngine();
+            engines.Add(engine);
             Assert.Equal(0, engine.Initialize(PortTypeId.ePortAll, NetworkAccessModeId.eNwAccessLocal, LicenseAccessModeId.eLicAccessUserLimit, NetworkAccessModeId.eNwAccessLocal, LicenseAccessModeId.eLicAccessUserLimit));
             return engine;
         }
