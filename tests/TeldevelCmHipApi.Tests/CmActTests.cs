@@ -173,6 +173,9 @@ namespace TeldevelCmHipApi.Tests
             Assert.Equal((uint)(CmActStatusId.eCmActStatusFile | CmActStatusId.eCmActStatusActivateByFile | CmActStatusId.eCmActStatusActive), info.Status());
             Assert.Equal("pc-17", info.HostInfo().Name().ToStdString());
             Assert.Equal(PlatformId.ePlfmLinux, info.Platform());
+            var properties = new CmFileInfo(new CmString(licence)).CmActFileProperties();
+            Assert.Equal($"{Mask}-{Serial}", properties.CmActId().ToStdString());
+            Assert.Equal("Reports", properties.ProductName().ToStdString());
             var context = new CmActFileInfo(new CmString(modified));
             Assert.Equal(CmActFileInfo.FileTypeId.eLicenseRequestFile, context.FileType());
             Assert.Equal((uint)(CmActStatusId.eCmActStatusFile | CmActStatusId.eCmActStatusActive), context.Status());
