@@ -6,6 +6,14 @@
 // One plain object model serves all 1,701 entry points: an Obj holds its named numbers, its text
 // (the text of a CmString, the bytes of a CmByteArray), a list of numbers, its owned parts (the
 // objects an accessor returns, the same one each time) and its rows (the entries of a table).
+//
+// Files: the box file that TELDEVEL_CMHIP_BOXES names, and the context, update, modified context,
+// CmAct request and licence files, are plain text trees of such objects, indented by two spaces a
+// level: "Key 123" a number, "Key \"text\"" a CmString, "Key #0a0b" a CmByteArray, "Key @2024-05-01T12:00:00"
+// a CmDateTime, "Key Class" a part, "+ Class" a row, "= [1 2]" the object's own list, "# ..." a
+// comment. All but the box file begin with the line "CMHIP-FILE <CmFileTypeId> <mask> <serial>
+// <firm code>". core.cpp reads and writes them; engine.cpp, remote.cpp and cmact.cpp say what each
+// file holds.
 #pragma once
 
 #include <algorithm>
