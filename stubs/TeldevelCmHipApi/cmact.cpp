@@ -60,14 +60,6 @@ enum { STATUS_FILE = 256, STATUS_ACTIVATE_BY_FILE = 2048, STATUS_ACTIVE = 4096, 
 static const long long kBindingSmart = 67108864, kAllowVm = 1, kMaxDescriptions = 2000;
 static const long long kAllPlatforms = 822149631, kAllLicenseOptions = 31, kAllProgrammingOptions = 1, kAllBindings = 0xfc0001ffLL;
 
-// Empties an object but keeps its parts, so that views the caller holds stay valid.
-static void clear(Obj* o) {
-  o->num.clear(), o->text.clear(), o->list.clear();
-  for (auto& p : o->parts) clear(p.second);
-  for (Obj* r : o->rows) delete r;
-  o->rows.clear();
-}
-
 static long long weight(const std::string& s, long long mod) {
   long long w = 0;
   for (size_t i = 0; i < s.size(); i++) w = (w + (long long)(i + 1) * (unsigned char)s[i]) % mod;

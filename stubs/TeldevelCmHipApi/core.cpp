@@ -7,6 +7,7 @@
 #include <cstring>
 #include <ctime>
 #include <fstream>
+#include <random>
 #include <sstream>
 
 // ---------------------------------------------------------------------------------------------
@@ -65,6 +66,14 @@ void reset(void* p) {
   o->num.clear();
   o->text.clear();
   o->list.clear();
+}
+
+void clear(void* p) {
+  Obj* o = O(p);
+  o->num.clear(), o->text.clear(), o->list.clear();
+  for (auto& q : o->parts) clear(q.second);
+  for (Obj* r : o->rows) delete r;
+  o->rows.clear();
 }
 
 B blank(const void* p) {
@@ -312,6 +321,26 @@ Obj* date_obj(long long secs) {
   return o;
 }
 
+void put_date(void* p, const std::string& k, long long secs) {
+  Obj* t = date_obj(secs);
+  assign(part(p, k, "CmDateTime"), t);
+  delete t;
+}
+
+bool valid_since_2000(int y, int mo, int d, int h, int mi, int s) {
+  long long t = to_secs(y, mo, d, h, mi, s);
+  int v[6];
+  from_secs(t, &v[0], &v[1], &v[2], &v[3], &v[4], &v[5]);
+  return t >= 0 && v[0] == y && v[1] == mo && v[2] == d && v[3] == h && v[4] == mi && v[5] == s;
+}
+
+std::string random_bytes(size_t n) {
+  std::random_device rd;
+  std::string s(n, '\0');
+  for (char& c : s) c = (char)(rd() & 0xff);
+  return s;
+}
+
 long long secs_of(const void* p) {
   if (!p || !has(p, "Year")) return 0;
   return to_secs((int)get(p, "Year"), (int)get(p, "Month"), (int)get(p, "Day"), (int)get(p, "Hour"), (int)get(p, "Minute"), (int)get(p, "Second"));
@@ -463,10 +492,7 @@ bool parse(const std::string& text, Obj* into, std::string* error) {
       int v[6];
       if (sscanf(value.c_str(), "@%d-%d-%dT%d:%d:%d", &v[0], &v[1], &v[2], &v[3], &v[4], &v[5]) != 6) return bad("bad time: " + value);
       drop(o, key);
-      Obj* d = part(o, key, "CmDateTime");
-      Obj* t = date_obj(to_secs(v[0], v[1], v[2], v[3], v[4], v[5]));
-      assign(d, t);
-      delete t;
+      put_date(o, key, to_secs(v[0], v[1], v[2], v[3], v[4], v[5]));
     } else if (isalpha((unsigned char)value[0])) {
       drop(o, key);
       stack.push_back({(int)indent, part(o, key, value.c_str())});

@@ -90,19 +90,10 @@ static std::string code_key(const void* c) {
   return v.empty() ? "" : (data ? "D" : "P") + v;
 }
 
-static B valid_time(int y, int mo, int d, int h, int mi, int s) {
-  long long t = to_secs(y, mo, d, h, mi, s);
-  int v[6];
-  from_secs(t, &v[0], &v[1], &v[2], &v[3], &v[4], &v[5]);
-  return t >= 0 && v[0] == y && v[1] == mo && v[2] == d && v[3] == h && v[4] == mi && v[5] == s;
-}
-
 static int set_absolute(void* h, int y, int mo, int d, int hh, int mi, int s) {
-  if (!valid_time(y, mo, d, hh, mi, s)) return E_INVALID_ARG;
+  if (!valid_since_2000(y, mo, d, hh, mi, s)) return E_INVALID_ARG;
   prop_reset(h, kTimePinProps, 6);
-  Obj* t = date_obj(to_secs(y, mo, d, hh, mi, s));
-  put_part(h, "DisableTime", t);
-  delete t;
+  put_date(h, "DisableTime", to_secs(y, mo, d, hh, mi, s));
   return put(h, "DisableTimeMode", kAbsolute);
 }
 
@@ -140,9 +131,7 @@ static bool selected(const void* h, long long how) { return has(h, "TargetSelect
 // the box
 
 static Obj* firm_item(Obj* box, U32 firm) {
-  if (Obj* t = opt(box, "FirmItems"))
-    for (Obj* f : t->rows)
-      if (get(f, "FirmCode") == firm) return f;
+  if (Obj* f = find_firm_item(box, firm)) return f;
   Obj* implicit = opt(box, "ImplicitFirmItem");
   return implicit && get(implicit, "FirmCode") == firm ? implicit : nullptr;
 }
@@ -221,11 +210,7 @@ static void program(Obj* b, const void* pars, bool overwrite) {
   long long t = mode == kAbsolute ? secs_of(opt(pars, "DisableTime")) : reference(b, get(pars, "ReferenceTime")) + get(pars, "DisableTimeIncrement");
   drop(b, "DisableTime");
   put(b, "HasTimeLimit", mode != kNever);
-  if (mode != kNever) {
-    Obj* d = date_obj(t);
-    put_part(b, "DisableTime", d);
-    delete d;
-  }
+  if (mode != kNever) put_date(b, "DisableTime", t);
 }
 
 static int add_block(void* h, U16 mask, U32 serial, void* pars, int* idx, int type) {

@@ -304,17 +304,9 @@ static void reset_param(void* h, int id) {
   put(h, "ParamsSet", get(h, "ParamsSet") & ~(1LL << id));
 }
 static void reset_params(void* h) { for (int id = 1; id <= P_TRANSFER; id++) reset_param(h, id); }
-static bool valid_time(int y, int mo, int d, int hh, int mi, int s) {
-  if (y < 2000 || mo < 1 || mo > 12 || d < 1 || d > 31 || hh < 0 || hh > 23 || mi < 0 || mi > 59 || s < 0 || s > 59) return false;
-  int v[6];
-  from_secs(to_secs(y, mo, d, hh, mi, s), &v[0], &v[1], &v[2], &v[3], &v[4], &v[5]);
-  return v[1] == mo && v[2] == d;
-}
 static int set_time(void* h, int y, int mo, int d, int hh, int mi, int s) {
-  if (!valid_time(y, mo, d, hh, mi, s)) return E_INVALID_ARG;
-  Obj* t = date_obj(to_secs(y, mo, d, hh, mi, s));
-  assign(part(h, "FirmPreciseTime", "CmDateTime"), t);
-  delete t;
+  if (!valid_since_2000(y, mo, d, hh, mi, s)) return E_INVALID_ARG;
+  put_date(h, "FirmPreciseTime", to_secs(y, mo, d, hh, mi, s));
   forget(h, "FirmPreciseTimeIncrement");
   return mark(h, P_TIME);
 }
@@ -390,7 +382,7 @@ static int can(void* security, U32 firm_code, long long feature, long long produ
 // the next item reference of its box, its profile's text and unlimited access unless the parameters
 // say otherwise; a relative precise time is now plus the increment.
 enum { ADD, UPDATE, UPDATE_OR_ADD };
-static Obj* firm_item(Obj* box, U32 firm_code) { return at(part(box, "FirmItems", "FirmItemTable"), firm_item_index(part(box, "FirmItems", "FirmItemTable"), firm_code)); }
+Obj* find_firm_item(const void* box, U32 firm_code) { return at(opt(box, "FirmItems"), firm_item_index(opt(box, "FirmItems"), firm_code)); }
 static int guard(Obj* e, U32 firm_code, long long feature, const char* what) {
   int rc = check(e, firm_code, feature);
   return rc ? fail(e, rc, std::string("the licence profile of firm code ") + std::to_string(firm_code) + " does not permit " + what) : E_OK;
@@ -398,11 +390,7 @@ static int guard(Obj* e, U32 firm_code, long long feature, const char* what) {
 static void apply(Obj* item, Obj* ps, Obj* profile, bool adding) {
   if (is_set(ps, P_ACCESS) || adding) put(item, "AccessCounter", get(ps, "AccessCounter", kUnlimited));
   if (is_set(ps, P_TEXT) || (adding && opt(profile, "FirmItemText"))) assign(part(item, "FirmItemText", "CmString"), opt(is_set(ps, P_TEXT) ? ps : profile, "FirmItemText"));
-  if (is_set(ps, P_TIME)) {
-    Obj* t = date_obj(has(ps, "FirmPreciseTimeIncrement") ? now_secs() + get(ps, "FirmPreciseTimeIncrement") : secs_of(opt(ps, "FirmPreciseTime")));
-    assign(part(item, "FirmPreciseTime", "CmDateTime"), t);
-    delete t;
-  }
+  if (is_set(ps, P_TIME)) put_date(item, "FirmPreciseTime", has(ps, "FirmPreciseTimeIncrement") ? now_secs() + get(ps, "FirmPreciseTimeIncrement") : secs_of(opt(ps, "FirmPreciseTime")));
   if (is_set(ps, P_TYPE) || adding) put(item, "IsBoxBased", get(ps, "Type") != kFileBased), put(item, "IsFileBased", get(ps, "Type") == kFileBased);
   if (is_set(ps, P_UPDATE) || adding) put(item, "UpdateCounter", get(ps, "UpdateCounter"));
   if (is_set(ps, P_TRANSFER) || adding) put(item, "TransferPermissions", get(ps, "TransferPermissions"));
@@ -415,7 +403,7 @@ static int program(void* h, U16 mask, U32 serial, void* fipars, int how) {
   int rc = begin(e, mask, serial, fc, &box);
   if (rc) return rc;
   if (!fc) return fail(e, E_MISSING_PARAM, "the firm item parameters name no target firm code");
-  Obj* item = firm_item(box, fc);
+  Obj* item = find_firm_item(box, fc);
   if (item && how == ADD) return fail(e, E_FI_EXISTS, "firm item " + std::to_string(fc) + " exists");
   if (!item && how == UPDATE) return fail(e, E_FI_NOT_FOUND, "firm item " + std::to_string(fc) + " not found");
   if ((rc = guard(e, fc, item ? F_UPDATE_FI : F_ADD_FI, item ? "updating its firm item" : "adding its firm item"))) return rc;

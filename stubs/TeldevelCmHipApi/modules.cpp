@@ -7,26 +7,16 @@
 // BorrowItemParamSetTable and a TransferOptionPio its TransferOptionParamSet (part Parameters).
 #include "standin.h"
 
-enum { SELECT_IDENTIFIER = 5 };  // after SELECT_ITEM_REFERENCE: by module item identifier
 static const int kMaxBorrowItems = 16;  // the borrow items one borrow server configuration holds
 static const size_t kMaxCmActIdLength = 127;
 static const long long kUnlimited = 0xffffffffLL;
-
-// Empties an object but keeps its parts, so that views the caller holds stay valid.
-static void clear(Obj* o) {
-  o->num.clear(), o->text.clear(), o->list.clear();
-  for (auto& p : o->parts) clear(p.second);
-  for (Obj* r : o->rows) delete r;
-  o->rows.clear();
-}
 
 // ---------------------------------------------------------------------------------------------
 // module items
 
 static int select_module(void* h, U16 id) {
-  for (const char* old : {"TargetFeatureMap", "TargetIndex", "TargetItemReference", "TargetProductItemIdentifier"}) drop(h, old);
-  put(h, "Selection", SELECT_IDENTIFIER);
-  return put(h, "TargetModuleItemIdentifier", id);
+  select_target(h, SELECT_IDENTIFIER, "TargetModuleItemIdentifier", id);
+  return E_OK;
 }
 
 // The first module item with that product code that matches.

@@ -10,7 +10,6 @@
 #include "standin.h"
 
 #include <cstring>
-#include <random>
 
 struct Kind {
   int type;
@@ -62,7 +61,6 @@ enum { T_PRODUCT_CODE = 1, T_FEATURE_MAP = 2, T_UNIT_COUNTER = 3, T_ACTIVATION =
        T_PROTECTED = 10, T_EXT_PROTECTED = 11, T_HIDDEN = 12, T_SECRET = 13, T_BORROW_CLIENT = 14, T_BORROW_SERVER = 16, T_CUSTOMER_INFO = 19, T_MAINTENANCE = 20,
        T_LINGER = 21, T_MIN_VERSION = 22, T_MODULE_ITEM = 26, T_TRANSFER_OPTIONS = 27, T_STATUS = 28, T_NAMED_USER = 29, T_ENCRYPTION_RATE = 30, T_ACCESS_PASSWORD = 31,
        T_UNIVERSAL = 32, T_COUNTRIES = 33 };
-enum { SELECT_IDENTIFIER = 5 };
 static const int kDefaultHiddenBlock = 242;
 static const long long kDependencyDefault = 7;
 
@@ -134,18 +132,8 @@ Obj* item_params(const char* cls, U32 code) {
   return o;
 }
 
-static std::string random_bytes(int n) {
-  std::random_device rd;
-  std::string s(n > 0 ? n : 0, '\0');
-  for (char& c : s) c = (char)(rd() & 0xff);
-  return s;
-}
-
 static int set_time(void* h, int type, int y, int mo, int d, int hh, int mi, int s) {
-  Obj* t = data(h, type);
-  Obj* date = date_obj(to_secs(y, mo, d, hh, mi, s));
-  put_part(t, "Time", date);
-  delete date;
+  put_date(data(h, type), "Time", to_secs(y, mo, d, hh, mi, s));
   return E_OK;
 }
 
@@ -300,7 +288,7 @@ static int reset_data(void* h, int type, int ext) {
   return E_PIO_NO_DATA;
 }
 
-static void select_by(void* h, int how, const char* k, long long v) {
+void select_target(void* h, int how, const char* k, long long v) {
   for (const char* old : {"TargetFeatureMap", "TargetIndex", "TargetItemReference", "TargetModuleItemIdentifier", "TargetProductItemIdentifier"}) drop(h, old);
   put(h, "Selection", how);
   put(h, k, v);
@@ -308,7 +296,7 @@ static void select_by(void* h, int how, const char* k, long long v) {
 
 static int select_identifier(void* h, void* id) {
   if (null_arg(id, "cmbaProductItemId")) return E_INVALID_ARG;
-  select_by(h, SELECT_IDENTIFIER, "Selection", SELECT_IDENTIFIER);
+  select_target(h, SELECT_IDENTIFIER, "Selection", SELECT_IDENTIFIER);
   put_part(h, "TargetProductItemIdentifier", id);
   return E_OK;
 }
@@ -347,7 +335,7 @@ static int register_module(void* h, U32 code, int how, const char* k, long long 
   put(m, "Type", T_MODULE_ITEM), put(m, "IsRegisteredForDeletion", 1);
   Obj* target = part(m, "ProgrammingParameters", "ModuleItemParamSet");
   put(target, "TargetProductCode", code);
-  select_by(target, how, k, v);
+  select_target(target, how, k, v);
   return E_OK;
 }
 
@@ -360,12 +348,6 @@ static void* set_at(void* h, int type, int ext = 0) { return find_set(sets(h), t
 static long long reference(long long ref, long long stored) {
   long long now = now_secs();
   return ref == 0 ? 0 : ref == 2 ? (stored ? stored : now) : ref == 3 ? std::max(now, stored) : now;
-}
-
-static void set_date(Obj* o, const char* k, long long secs) {
-  Obj* d = date_obj(secs);
-  put_part(o, k, d);
-  delete d;
 }
 
 static U32 checksum(const std::string& s) {
@@ -401,16 +383,16 @@ static int make_option(Obj* s, Obj* old, Obj** out) {
       break;
     case T_ACTIVATION:
     case T_EXPIRATION:
-      if (get(s, "IsRelativeValue")) set_date(o, "Time", reference(get(s, "ReferenceTime"), secs_of(opt(old, "Time"))) + get(s, "Increment"));
+      if (get(s, "IsRelativeValue")) put_date(o, "Time", reference(get(s, "ReferenceTime"), secs_of(opt(old, "Time"))) + get(s, "Increment"));
       drop(o, "Increment"), drop(o, "ReferenceTime");
       break;
     case T_MAINTENANCE:
-      if (has(s, "StartPeriodValue")) set_date(o, "StartTime", get(s, "StartPeriodValue")), set_date(o, "EndTime", get(s, "EndPeriodValue"));
+      if (has(s, "StartPeriodValue")) put_date(o, "StartTime", get(s, "StartPeriodValue")), put_date(o, "EndTime", get(s, "EndPeriodValue"));
       if (get(s, "IsRelativeValue")) {
         long long end = secs_of(opt(old, "EndTime"));
-        set_date(o, "EndTime", (has(s, "ReferenceTime") ? reference(get(s, "ReferenceTime"), end) : (end ? end : now_secs())) + get(s, "EndPeriodIncrement"));
+        put_date(o, "EndTime", (has(s, "ReferenceTime") ? reference(get(s, "ReferenceTime"), end) : (end ? end : now_secs())) + get(s, "EndPeriodIncrement"));
         if (!opt(o, "StartTime") && old && opt(old, "StartTime")) put_part(o, "StartTime", opt(old, "StartTime"));
-        if (!opt(o, "StartTime")) set_date(o, "StartTime", now_secs());
+        if (!opt(o, "StartTime")) put_date(o, "StartTime", now_secs());
       }
       put(o, "StartPeriodValue", secs_of(opt(o, "StartTime"))), put(o, "EndPeriodValue", secs_of(opt(o, "EndTime")));
       drop(o, "EndPeriodIncrement"), drop(o, "ReferenceTime");
@@ -524,18 +506,18 @@ static int program_modules(Obj* firm_item, Obj* item, Obj* params) {
   return E_OK;
 }
 
+// The value a param set's selection compares: a feature map, an index or an item reference.
+static long long target_value(const Obj* params) {
+  long long how = get(params, "Selection");
+  return how == SELECT_INDEX ? get(params, "TargetIndex") : how == SELECT_ITEM_REFERENCE ? get(params, "TargetItemReference") : get(params, "TargetFeatureMap");
+}
+
 static Obj* find_module(Obj* item, Obj* target) {
-  long long how = get(target, "Selection"), code = get(target, "TargetProductCode"), n = 0;
-  for (Obj* m : part(item, "ModuleItems", "ModuleItemTable")->rows) {
-    if (product_code(m) != code) continue;
-    bool match = how == SELECT_FULL_FEATURE_MAP ? feature_map(m) == get(target, "TargetFeatureMap")
-               : how == SELECT_PARTIAL_FEATURE_MAP ? (feature_map(m) & get(target, "TargetFeatureMap")) != 0
-               : how == SELECT_INDEX ? n++ == get(target, "TargetIndex")
-               : how == SELECT_ITEM_REFERENCE ? get(m, "ItemReference") == get(target, "TargetItemReference")
-               : how == SELECT_IDENTIFIER ? get(m, "ModuleItemIdentifier") == get(target, "TargetModuleItemIdentifier")
-               : true;
-    if (match) return m;
-  }
+  Obj* modules = part(item, "ModuleItems", "ModuleItemTable");
+  U32 code = (U32)get(target, "TargetProductCode");
+  if (get(target, "Selection") != SELECT_IDENTIFIER) return select_in(modules, code, (int)get(target, "Selection"), target_value(target));
+  for (Obj* m : modules->rows)
+    if (product_code(m) == code && get(m, "ModuleItemIdentifier") == get(target, "TargetModuleItemIdentifier")) return m;
   return nullptr;
 }
 
@@ -588,10 +570,7 @@ static int program(Obj* firm_item, Obj* item, Obj* params, bool adding) {
 }
 
 static Obj* firm_item_of(Obj* box, U32 firm_code) {
-  if (!firm_code) return part(box, "ImplicitFirmItem", "FirmItem");
-  for (Obj* fi : part(box, "FirmItems", "FirmItemTable")->rows)
-    if (get(fi, "FirmCode") == firm_code) return fi;
-  return nullptr;
+  return firm_code ? find_firm_item(box, firm_code) : part(box, "ImplicitFirmItem", "FirmItem");
 }
 
 // The programming call's checks: the box, the licence profile and the firm item.
@@ -606,15 +585,18 @@ static int start(void* h, U16 mask, U32 serial, U32 firm_code, Obj** firm_item) 
 
 static U32 target_code(Obj* params) { return (U32)get(params, "TargetProductCode"); }
 
+static bool has_identifier(const Obj* item, U32 code, const void* id) { return product_code(item) == code && str(opt(item, "ProductItemIdentifier")) == str(id); }
+
+static Obj* item_with_identifier(const Obj* table, U32 code, const void* id) {
+  for (Obj* item : table->rows)
+    if (has_identifier(item, code, id)) return item;
+  return nullptr;
+}
+
 static Obj* find_item(Obj* firm_item, Obj* params) {
-  long long how = get(params, "Selection");
-  if (how == SELECT_IDENTIFIER) {
-    for (Obj* item : part(firm_item, "ProductItems", "ProductItemTable")->rows)
-      if (product_code(item) == target_code(params) && str(opt(item, "ProductItemIdentifier")) == str(opt(params, "TargetProductItemIdentifier"))) return item;
-    return nullptr;
-  }
-  long long value = how == SELECT_INDEX ? get(params, "TargetIndex") : how == SELECT_ITEM_REFERENCE ? get(params, "TargetItemReference") : get(params, "TargetFeatureMap");
-  return select_product_item(firm_item, target_code(params), (int)how, value);
+  Obj* items = part(firm_item, "ProductItems", "ProductItemTable");
+  if (get(params, "Selection") == SELECT_IDENTIFIER) return item_with_identifier(items, target_code(params), opt(params, "TargetProductItemIdentifier"));
+  return select_in(items, target_code(params), (int)get(params, "Selection"), target_value(params));
 }
 
 static int add_item(void* h, U16 mask, U32 serial, U32 firm_code, void* params) {
@@ -734,12 +716,7 @@ static Obj* item_at(void* h, U32 code, int pos) {
   return nullptr;
 }
 
-static Obj* item_with_id(void* h, U32 code, void* id) {
-  if (null_arg(id, "cmbaProductItemId")) return nullptr;
-  for (Obj* item : O(h)->rows)
-    if (product_code(item) == code && str(opt(item, "ProductItemIdentifier")) == str(id)) return item;
-  return nullptr;
-}
+static Obj* item_with_id(void* h, U32 code, void* id) { return null_arg(id, "cmbaProductItemId") ? nullptr : item_with_identifier(O(h), code, id); }
 
 static B feature_set(void* h, U32 fm, bool exclusive) { return exclusive ? feature_map(h) == fm : (feature_map(h) & fm) == fm; }
 
@@ -753,7 +730,7 @@ API int CmProductItemProgrammer_Delete__SWIG_0(void* h, U16 usMaskCode, U32 ulSe
 API int CmProductItemProgrammer_Delete__SWIG_1(void* h, U16 usMaskCode, U32 ulSerialCode, U32 ulFirmCode, U32 ulProductCode) { return delete_at(h, usMaskCode, ulSerialCode, ulFirmCode, ulProductCode, 0); }
 API int CmProductItemProgrammer_DeleteByItemReference(void* h, U16 usMaskCode, U32 ulSerialCode, U32 ulFirmCode, U32 ulProductCode, U16 usItemRef) { return delete_items(h, usMaskCode, ulSerialCode, ulFirmCode, [&](Obj* i) { return product_code(i) == ulProductCode && get(i, "ItemReference") == usItemRef; }); }
 API int CmProductItemProgrammer_DeleteByFeatureMap(void* h, U16 usMaskCode, U32 ulSerialCode, U32 ulFirmCode, U32 ulProductCode, U32 ulFeatureMap, B fFullMatch) { return delete_items(h, usMaskCode, ulSerialCode, ulFirmCode, [&](Obj* i) { return product_code(i) == ulProductCode && (fFullMatch ? feature_map(i) == ulFeatureMap : (feature_map(i) & ulFeatureMap) != 0); }); }
-API int CmProductItemProgrammer_DeleteByProductItemIdentifier(void* h, U16 usMaskCode, U32 ulSerialCode, U32 ulFirmCode, U32 ulProductCode, void* cmbaProductItemId) { return null_arg(cmbaProductItemId, "cmbaProductItemId") ? E_INVALID_ARG : delete_items(h, usMaskCode, ulSerialCode, ulFirmCode, [&](Obj* i) { return product_code(i) == ulProductCode && str(opt(i, "ProductItemIdentifier")) == str(cmbaProductItemId); }); }
+API int CmProductItemProgrammer_DeleteByProductItemIdentifier(void* h, U16 usMaskCode, U32 ulSerialCode, U32 ulFirmCode, U32 ulProductCode, void* cmbaProductItemId) { return null_arg(cmbaProductItemId, "cmbaProductItemId") ? E_INVALID_ARG : delete_items(h, usMaskCode, ulSerialCode, ulFirmCode, [&](Obj* i) { return has_identifier(i, ulProductCode, cmbaProductItemId); }); }
 API int CmProductItemProgrammer_DeleteAll(void* h, U16 usMaskCode, U32 ulSerialCode, U32 ulFirmCode) { return delete_items(h, usMaskCode, ulSerialCode, ulFirmCode, [](Obj*) { return true; }, true); }
 API int CmProductItemProgrammer_DecryptHiddenData(void* h, U32 ulAccessCode, void* hiddenDataPio) { return decrypt_hidden(h, ulAccessCode, hiddenDataPio); }
 API void* CmProductItemProgrammer_SWIGUpcast(void* h) { return h; }
@@ -789,9 +766,9 @@ API int ProductItemParamSetBase_ResetData__SWIG_0(void* h, int idPioType, unsign
 API int ProductItemParamSetBase_ResetData__SWIG_1(void* h, int idPioType) { return reset_data(h, idPioType, -1); }
 API int ProductItemParamSetBase_ResetDependencyMask__SWIG_0(void* h, int idPioType, unsigned char bExtType) { return reset_mask(h, idPioType, bExtType); }
 API int ProductItemParamSetBase_ResetDependencyMask__SWIG_1(void* h, int idPioType) { return reset_mask(h, idPioType, -1); }
-API void ProductItemParamSetBase_SelectByFeatureMap(void* h, U32 ulFeatureMap, B fFullMatch) { select_by(h, fFullMatch ? SELECT_FULL_FEATURE_MAP : SELECT_PARTIAL_FEATURE_MAP, "TargetFeatureMap", ulFeatureMap); }
-API void ProductItemParamSetBase_SelectByIndex(void* h, int idx) { select_by(h, SELECT_INDEX, "TargetIndex", idx); }
-API void ProductItemParamSetBase_SelectByItemReference(void* h, U16 usItemRef) { select_by(h, SELECT_ITEM_REFERENCE, "TargetItemReference", usItemRef); }
+API void ProductItemParamSetBase_SelectByFeatureMap(void* h, U32 ulFeatureMap, B fFullMatch) { select_target(h, fFullMatch ? SELECT_FULL_FEATURE_MAP : SELECT_PARTIAL_FEATURE_MAP, "TargetFeatureMap", ulFeatureMap); }
+API void ProductItemParamSetBase_SelectByIndex(void* h, int idx) { select_target(h, SELECT_INDEX, "TargetIndex", idx); }
+API void ProductItemParamSetBase_SelectByItemReference(void* h, U16 usItemRef) { select_target(h, SELECT_ITEM_REFERENCE, "TargetItemReference", usItemRef); }
 API void ProductItemParamSetBase_SetTargetProductCode(void* h, U32 ulProductCode) { put(h, "TargetProductCode", ulProductCode); if (!get(h, "IsProductCodeChange")) put(data(h, T_PRODUCT_CODE), "Value", ulProductCode); }
 API int ProductItemParamSetBase_SetAccessPassword(void* h, void* cmstrPassword) { return set_text(h, T_ACCESS_PASSWORD, "Password", cmstrPassword); }
 API int ProductItemParamSetBase_SetAbsoluteActivationTime(void* h, int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond) { return set_time(h, T_ACTIVATION, nYear, nMonth, nDay, nHour, nMinute, nSecond); }

@@ -76,13 +76,6 @@ static Obj* box_row(const Obj* body, long long mask, long long serial) {
   return nullptr;
 }
 
-static Obj* firm_item(const Obj* box, long long code) {
-  Obj* items = opt(box, "FirmItems");
-  for (int i = 0; i < size(items); i++)
-    if (get(at(items, i), "FirmCode") == code) return at(items, i);
-  return nullptr;
-}
-
 static void remove_firm_item(Obj* box, long long code) {
   Obj* items = part(box, "FirmItems", "FirmItemTable");
   for (int i = size(items) - 1; i >= 0; i--)
@@ -119,10 +112,10 @@ static Obj* update_body(const Obj* before, const Obj* after) {
     if (p.first != "FirmItems" && pruned(p.second) != (opt(before, p.first) ? pruned(opt(before, p.first)) : "")) put_part(row, p.first, p.second);
   if (Obj* items = opt(before, "FirmItems"))
     for (Obj* f : items->rows)
-      if (!firm_item(after, get(f, "FirmCode"))) part(row, "DeletedFirmCodes", "CMULONGVector")->list.push_back(get(f, "FirmCode"));
+      if (!find_firm_item(after, (U32)get(f, "FirmCode"))) part(row, "DeletedFirmCodes", "CMULONGVector")->list.push_back(get(f, "FirmCode"));
   if (Obj* items = opt(after, "FirmItems"))
     for (Obj* f : items->rows) {
-      Obj* old = firm_item(before, get(f, "FirmCode"));
+      Obj* old = find_firm_item(before, (U32)get(f, "FirmCode"));
       if (!old || pruned(old) != pruned(f)) add_row(part(row, "FirmItems", "FirmItemTable"), dup(f));
     }
   return row;
@@ -145,7 +138,7 @@ static void apply_update(Obj* box, const Obj* update, bool merging) {
     }
   if (Obj* items = opt(update, "FirmItems"))
     for (Obj* f : items->rows) {
-      if (Obj* old = firm_item(box, get(f, "FirmCode"))) assign(old, f);
+      if (Obj* old = find_firm_item(box, (U32)get(f, "FirmCode"))) assign(old, f);
       else add_row(part(box, "FirmItems", "FirmItemTable"), dup(f));
       if (merging && opt(box, "DeletedFirmCodes")) remove_code(opt(box, "DeletedFirmCodes")->list, get(f, "FirmCode"));
     }

@@ -49,6 +49,8 @@ void del(void* p);
 Obj* dup(const void* p);
 void assign(Obj* dst, const Obj* src);  // dst takes a deep copy of src's contents and class
 void reset(void* p);                      // forgets every value, part and row
+void clear(void* p);                      // forgets values and rows but keeps its parts, emptied, so
+                                          // that views the caller holds stay valid
 B blank(const void* p);                   // true if it holds no value, part or row
 int ctype(const void* p);                 // a number per wrapper class
 
@@ -95,6 +97,12 @@ void from_secs(long long secs, int* y, int* mo, int* d, int* h, int* mi, int* s)
 long long now_secs();
 Obj* date_obj(long long secs);         // a CmDateTime
 long long secs_of(const void* date);   // seconds of a CmDateTime, 0 if it holds none
+void put_date(void* p, const std::string& k, long long secs);  // sets p's CmDateTime part k
+// A real date and time from 2000-01-01 00:00:00 on, as times since then can be counted.
+bool valid_since_2000(int y, int mo, int d, int h, int mi, int s);
+
+// random bytes (random keys and data; no cryptography)
+std::string random_bytes(size_t n);
 
 // the plain text tree format of the box, context, update and licence files
 std::string dump(const Obj* o, int indent = 0);
@@ -116,6 +124,7 @@ enum { MODE_NONE = 0, MODE_DIRECT = 1, MODE_REMOTE = 2, MODE_CMACT = 3 };
 Obj* engine_of(const void* p);        // the ProgrammingEngine that p belongs to, or p if it is one
 Obj* boxes(Obj* engine);              // its CmBoxTable
 Obj* find_box(Obj* engine, U16 mask, U32 serial);
+Obj* find_firm_item(const void* box, U32 firm_code);  // the box's firm item, or null
 Obj* profile_of(Obj* engine, U32 firm_code);  // the security box's licence profile, or null
 // The checks every programming call starts with: the engine is initialised, the box is there and,
 // unless firm_code is 0, the security box has a licence profile for it. Sets the engine's last
@@ -139,7 +148,7 @@ void universal_file_properties(Obj* set, const FileHead& head, const Obj* body);
 int validate_signed_log_file(Obj* security, void* pub_key_file, void* log_path);
 
 // product items (product.cpp)
-enum { SELECT_CODE = 0, SELECT_FULL_FEATURE_MAP = 1, SELECT_PARTIAL_FEATURE_MAP = 2, SELECT_INDEX = 3, SELECT_ITEM_REFERENCE = 4 };
+enum { SELECT_CODE = 0, SELECT_FULL_FEATURE_MAP = 1, SELECT_PARTIAL_FEATURE_MAP = 2, SELECT_INDEX = 3, SELECT_ITEM_REFERENCE = 4, SELECT_IDENTIFIER = 5 };
 Obj* pio(const void* item, int type, int ext = -1);  // the option of that type (and extended type), or null
 U32 product_code(const void* item);
 U32 feature_map(const void* item);
@@ -149,6 +158,8 @@ U32 feature_map(const void* item);
 Obj* select_product_item(Obj* firm_item, U32 code, int how, long long value);
 // A new param set of that class (a ProductItemParamSetBase) for the product code.
 Obj* item_params(const char* cls, U32 code);
+// Makes a product or module item param set select its target by `how` (SELECT_*), value under key.
+void select_target(void* params, int how, const char* key, long long value);
 
 // error codes, as TeldevelCmHipApi lists them
 enum {

@@ -10,28 +10,12 @@
 // unrestricted read permission and no protection against reading by the vendor.
 #include "standin.h"
 
-#include <random>
 
 enum { PERM_READ = 0, PERM_WRITE = 1, PERM_USE = 2 };                        // UniversalDataPermissionTypeId
 enum { VALUE_DENIED = 0, VALUE_UNRESTRICTED = 1, VALUE_PASSWORD = 2 };      // UniversalDataPermissionId
 enum { PROTECT_READ_BY_VENDOR = 1, PROTECT_ALL = 7 };                        // UniversalDataProtectionOptionId
 enum { STATUS_ACTIVE = 1 };                                                  // UniversalDataStatusId
 enum { CURVE_P256 = 1, CURVE_P384 = 2, CURVE_P521 = 4 };                     // EccCurveId
-
-// Empties an object but keeps its parts, so that views the caller holds stay valid.
-static void clear(Obj* o) {
-  o->num.clear(), o->text.clear(), o->list.clear();
-  for (auto& p : o->parts) clear(p.second);
-  for (Obj* r : o->rows) delete r;
-  o->rows.clear();
-}
-
-static std::string random_bytes(size_t n) {
-  std::random_device rd;
-  std::string s(n, '\0');
-  for (char& c : s) c = (char)(rd() & 0xff);
-  return s;
-}
 
 // Whether an object holds no value, counting the parts that clear() left empty.
 static bool empty(const Obj* o) {

@@ -43,6 +43,16 @@ namespace TeldevelCmHipApi.Tests
             setenv("TELDEVEL_CMHIP_BOXES", value ?? "", 1);
         }
 
+        /// <summary>Boxes.OneBox with firm item 6000010 on its box.</summary>
+        public static readonly string WithFirmItem = OneBox.Replace("+ LicenseProfile", "  FirmItems FirmItemTable\n    + FirmItem\n      FirmCode 6000010\n+ LicenseProfile");
+
+        public static CmByteArray Bytes(params byte[] bytes)
+        {
+            var a = new CmByteArray();
+            a.SetData(new CMBYTEVector(bytes));
+            return a;
+        }
+
         public static string Folder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "cmhip-" + Guid.NewGuid().ToString("N"));

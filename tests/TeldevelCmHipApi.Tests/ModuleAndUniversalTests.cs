@@ -9,14 +9,6 @@ namespace TeldevelCmHipApi.Tests
     public class ModuleAndUniversalTests
     {
         /// <summary>Boxes.OneBox with firm item 6000010 on it.</summary>
-        static readonly string BoxWithFirmItem = Boxes.OneBox.Replace("+ LicenseProfile", "  FirmItems FirmItemTable\n    + FirmItem\n      FirmCode 6000010\n+ LicenseProfile");
-
-        static CmByteArray Bytes(params byte[] bytes)
-        {
-            var a = new CmByteArray();
-            a.SetData(new CMBYTEVector(bytes));
-            return a;
-        }
 
         static byte[] Read(CmByteArray a)
         {
@@ -28,7 +20,7 @@ namespace TeldevelCmHipApi.Tests
         /// <summary>Programs pars as a new product item and reads it back through a new engine.</summary>
         static ProductItem AddAndReadBack(ProductItemParamSet pars, string box = null)
         {
-            Boxes.Use(box ?? BoxWithFirmItem);
+            Boxes.Use(box ?? Boxes.WithFirmItem);
             using (var engine = Boxes.Engine())
                 Assert.Equal(0, engine.ProductItemProgrammer().Add(Boxes.Mask, Boxes.Serial, Boxes.FirmCode, pars));
             return ReadBack(13);
@@ -90,26 +82,26 @@ namespace TeldevelCmHipApi.Tests
             Assert.Equal(0, aes.SetRandomKeyGeneration());
             Assert.True(aes.IsRandomKeyGeneration());
             Assert.False(aes.IsUserDefinedKeySet());
-            Assert.Equal(0, aes.SetKey(Bytes(new byte[32])));
+            Assert.Equal(0, aes.SetKey(Boxes.Bytes(new byte[32])));
             Assert.Equal(AesKeyLength.eAesKeyLength256, aes.KeyLength());
             Assert.True(aes.IsUserDefinedKeySet());
             Assert.False(aes.IsRandomKeyGeneration());
-            Assert.Equal(CMHIP_ERROR_INVALID_ARG, aes.SetKey(Bytes(1, 2, 3)));
+            Assert.Equal(CMHIP_ERROR_INVALID_ARG, aes.SetKey(Boxes.Bytes(1, 2, 3)));
             Assert.Equal(CMHIP_ERROR_INVALID_ARG, aes.SetKeyLength((AesKeyLength)100));
 
             var rsa = new RsaKeyParamSet();
-            Assert.Equal(0, rsa.SetKeys(Bytes(3), Bytes(new byte[128]), Bytes(new byte[128])));
+            Assert.Equal(0, rsa.SetKeys(Boxes.Bytes(3), Boxes.Bytes(new byte[128]), Boxes.Bytes(new byte[128])));
             Assert.Equal(RsaKeyLength.eRsaKeyLength2048, rsa.KeyLength());
-            Assert.Equal(CMHIP_ERROR_INVALID_ARG, rsa.SetKeys(Bytes(4), Bytes(new byte[128]), Bytes(new byte[128])));
-            Assert.Equal(CMHIP_ERROR_INVALID_ARG, rsa.SetKeys(Bytes(3), Bytes(new byte[128]), Bytes(new byte[64])));
+            Assert.Equal(CMHIP_ERROR_INVALID_ARG, rsa.SetKeys(Boxes.Bytes(4), Boxes.Bytes(new byte[128]), Boxes.Bytes(new byte[128])));
+            Assert.Equal(CMHIP_ERROR_INVALID_ARG, rsa.SetKeys(Boxes.Bytes(3), Boxes.Bytes(new byte[128]), Boxes.Bytes(new byte[64])));
             Assert.Equal(0, rsa.SetRandomKeyGeneration());
             Assert.Equal(new byte[] { 1, 0, 1 }, Read(rsa.Exponent()));
             Assert.Equal(0, rsa.PrimeP().Size());
-            Assert.Equal(CMHIP_ERROR_INVALID_ARG, rsa.SetRandomKeyGenerationByExponent(Bytes(2)));
-            Assert.Throws<ArgumentNullException>(() => rsa.SetKeys(null, Bytes(1), Bytes(1)));
+            Assert.Equal(CMHIP_ERROR_INVALID_ARG, rsa.SetRandomKeyGenerationByExponent(Boxes.Bytes(2)));
+            Assert.Throws<ArgumentNullException>(() => rsa.SetKeys(null, Boxes.Bytes(1), Boxes.Bytes(1)));
 
             var ecc = new EccKeyParamSet();
-            Assert.Equal(0, ecc.SetKey(Bytes(new byte[48])));
+            Assert.Equal(0, ecc.SetKey(Boxes.Bytes(new byte[48])));
             Assert.Equal(EccCurveId.eEccCurveNistP384, ecc.Curve());
             Assert.Equal(CMHIP_ERROR_INVALID_ARG, ecc.SetCurve(EccCurveId.eEccCurveNone));
 
@@ -152,7 +144,7 @@ namespace TeldevelCmHipApi.Tests
             Assert.True(permissions.IsEmpty());
 
             var password = new UniversalDataPasswordParamSet();
-            Assert.Equal(0, password.SetData(Bytes(1)));
+            Assert.Equal(0, password.SetData(Boxes.Bytes(1)));
             Assert.Equal(0, password.SetPassword(new CmString("secret")));
             Assert.False(password.IsDataSet());
             Assert.Equal(CMHIP_ERROR_INVALID_ARG, password.SetPassword(new CmString("")));
@@ -167,7 +159,7 @@ namespace TeldevelCmHipApi.Tests
             readable.AllowWithoutRestriction(UniversalDataPermissionTypeId.eUniversalDataPermRead);
             readable.AllowWithPassword(UniversalDataPermissionTypeId.eUniversalDataPermUse, 2);
             var custom = new UniversalDataCustomDataParamSet();
-            custom.SetData(Bytes(7, 8, 9));
+            custom.SetData(Boxes.Bytes(7, 8, 9));
             var first = new UniversalDataParamSet();
             first.SetCustomDataParameters(custom);
             first.SetSecurityOptionParameters(readable);
@@ -218,9 +210,9 @@ namespace TeldevelCmHipApi.Tests
         public void BorrowConfigurationsAreProgrammed()
         {
             var pars = new ProductItemParamSet(13);
-            Assert.Equal(0, pars.SetBorrowClientConfig(CopyProtectionSystemId.eCopyProtSysCmAct, 6000011, 99, Bytes(1, 2)));
-            Assert.Equal(0, pars.AddBorrowServerConfig(CopyProtectionSystemId.eCopyProtSysCodeMeter, 6000012, 98, 0x3, 5, 3600, Bytes(3)));
-            Assert.Equal(0, pars.AddBorrowServerConfig(CopyProtectionSystemId.eCopyProtSysCmAct, 6000013, 97, 0x4, 6, 7200, Bytes(4)));
+            Assert.Equal(0, pars.SetBorrowClientConfig(CopyProtectionSystemId.eCopyProtSysCmAct, 6000011, 99, Boxes.Bytes(1, 2)));
+            Assert.Equal(0, pars.AddBorrowServerConfig(CopyProtectionSystemId.eCopyProtSysCodeMeter, 6000012, 98, 0x3, 5, 3600, Boxes.Bytes(3)));
+            Assert.Equal(0, pars.AddBorrowServerConfig(CopyProtectionSystemId.eCopyProtSysCmAct, 6000013, 97, 0x4, 6, 7200, Boxes.Bytes(4)));
             var items = pars.BorrowServerConfigParams().BorrowItemParameterSets();
             Assert.Equal(2, items.Size());
             Assert.Equal(6u, items.At(1).MaxBorrowCount());
@@ -240,7 +232,7 @@ namespace TeldevelCmHipApi.Tests
 
             // a borrow server configuration holds a limited number of borrow items
             int rc = 0;
-            for (uint i = 0; rc == 0 && i < 100; i++) rc = pars.AddBorrowServerConfig(CopyProtectionSystemId.eCopyProtSysCodeMeter, 6000012, i, 1, 1, 60, Bytes(5));
+            for (uint i = 0; rc == 0 && i < 100; i++) rc = pars.AddBorrowServerConfig(CopyProtectionSystemId.eCopyProtSysCodeMeter, 6000012, i, 1, 1, 60, Boxes.Bytes(5));
             Assert.Equal(CMHIP_ERROR_COLLECTION_FULL, rc);
             Assert.True(items.IsFull());
         }
@@ -283,7 +275,7 @@ namespace TeldevelCmHipApi.Tests
         [Fact]
         public void TransferHistoryIsFoundByIndexAndTime()
         {
-            string box = BoxWithFirmItem.Replace("      FirmCode 6000010\n",
+            string box = Boxes.WithFirmItem.Replace("      FirmCode 6000010\n",
                 "      FirmCode 6000010\n" +
                 "      ProductItems ProductItemTable\n" +
                 "        + ProductItem\n" +

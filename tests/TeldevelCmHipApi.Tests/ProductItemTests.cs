@@ -8,7 +8,7 @@ namespace TeldevelCmHipApi.Tests
     public class ProductItemTests
     {
         /// <summary>The box of Boxes.OneBox with firm item 6000010 on it, and a profile for 6000011.</summary>
-        public static readonly string BoxWithFirmItem = Boxes.OneBox.Replace("+ LicenseProfile", "  FirmItems FirmItemTable\n    + FirmItem\n      FirmCode 6000010\n+ LicenseProfile") + "+ LicenseProfile\n  FirmCode 6000011\n";
+        public static readonly string BoxWithFirmItem = Boxes.WithFirmItem + "+ LicenseProfile\n  FirmCode 6000011\n";
 
         private static CmProductItemProgrammer Programmer(out ProgrammingEngine engine)
         {
@@ -37,10 +37,10 @@ namespace TeldevelCmHipApi.Tests
             pars.SetLicenseTag(7);
             pars.SetMaintenancePeriod(new CmDateTime(2030, 1, 1), new CmDateTime(2031, 1, 1));
             pars.SetMinCmRuntimeVersion(7, 10, 42);
-            pars.SetUserData(Bytes(1));
-            pars.SetProtectedData(Bytes(1, 2, 3));
-            pars.SetExtendedProtectedData(4, Bytes(9));
-            pars.SetSecretData(1, Bytes(5, 6));
+            pars.SetUserData(Boxes.Bytes(1));
+            pars.SetProtectedData(Boxes.Bytes(1, 2, 3));
+            pars.SetExtendedProtectedData(4, Boxes.Bytes(9));
+            pars.SetSecretData(1, Boxes.Bytes(5, 6));
             pars.SetLingerTime(30);
             pars.SetMaximumEncryptionRate(50);
             var countries = new CountryCodeList();
@@ -174,7 +174,7 @@ namespace TeldevelCmHipApi.Tests
         public void ParamSetKeepsOneParamSetPerOption()
         {
             var pars = new ProductItemParamSet(13);
-            pars.SetHiddenDataRange(2, Bytes(Enumerable.Repeat((byte)7, 300).ToArray()));
+            pars.SetHiddenDataRange(2, Boxes.Bytes(Enumerable.Repeat((byte)7, 300).ToArray()));
             pars.SetRelativeLicenseQuantity(2);
             pars.SetLicenseAccessPermissions(1);
             var sets = pars.PioParameterSets();
@@ -198,7 +198,7 @@ namespace TeldevelCmHipApi.Tests
         {
             var p = Programmer(out _);
             var pars = new ProductItemParamSet(13);
-            pars.SetHiddenData(1, Bytes(4, 2));
+            pars.SetHiddenData(1, Boxes.Bytes(4, 2));
             pars.SetHiddenDataAccessCode(1, 77);
             Assert.Equal(0, Add(p, pars));
 
@@ -210,7 +210,7 @@ namespace TeldevelCmHipApi.Tests
             Assert.Equal(2, hidden.Data().At(1));
 
             var update = new ProductItemParamSet(13);
-            update.SetHiddenData(1, Bytes(1));
+            update.SetHiddenData(1, Boxes.Bytes(1));
             Assert.Equal(CMHIP_ERROR_HIDDEN_DATA_UPDATE, Update(p, update));
         }
 
@@ -235,13 +235,6 @@ namespace TeldevelCmHipApi.Tests
             Assert.True(Items().IsEmpty());
             Assert.Equal(0, p.DeleteAll(Boxes.Mask, Boxes.Serial, Boxes.FirmCode));
             Assert.Equal(CMHIP_ERROR_BOX_NOT_FOUND, p.Delete(Boxes.Mask, 1, Boxes.FirmCode, 13));
-        }
-
-        private static CmByteArray Bytes(params byte[] bytes)
-        {
-            var a = new CmByteArray();
-            a.SetData(new CMBYTEVector(bytes));
-            return a;
         }
     }
 }

@@ -36,13 +36,6 @@ namespace TeldevelCmHipApi.Tests
             return engines[engines.Count - 1];
         }
 
-        static CmByteArray Bytes(byte[] data)
-        {
-            var a = new CmByteArray();
-            a.SetData(new CMBYTEVector(data));
-            return a;
-        }
-
         /// <summary>Writes the box file and the context of 6000010 into a new folder; returns the folder.</summary>
         string Context()
         {
@@ -182,7 +175,7 @@ namespace TeldevelCmHipApi.Tests
         [Fact]
         public void RemoteDataOverloadsFillTheCallersArrays()
         {
-            var context = Bytes(File.ReadAllBytes(Path.Combine(Context(), "box.rac")));
+            var context = Boxes.Bytes(File.ReadAllBytes(Path.Combine(Context(), "box.rac")));
             var update = new CmByteArray();
             var modified = new CmByteArray();
             var remote = new ProgrammingEngine();
@@ -204,8 +197,8 @@ namespace TeldevelCmHipApi.Tests
             var list = new CmByteArrayList();
             Assert.Equal(0, Remote(folder, "name.rau").BoxProgrammer().ChangeBoxName(Mask, Serial, S("Merged")));
             Assert.Equal(0, Remote(folder, "led.rau").BoxProgrammer().ChangeLedStatus(Mask, Serial, 3));
-            list.Append(Bytes(File.ReadAllBytes(Path.Combine(folder, "name.rau"))));
-            list.Append(Bytes(File.ReadAllBytes(Path.Combine(folder, "led.rau"))));
+            list.Append(Boxes.Bytes(File.ReadAllBytes(Path.Combine(folder, "name.rau"))));
+            list.Append(Boxes.Bytes(File.ReadAllBytes(Path.Combine(folder, "led.rau"))));
             var data = new CmByteArray();
             var programmer = Direct().BoxProgrammer();
             Assert.Equal(0, programmer.MergeUpdates(list, data));
@@ -217,7 +210,7 @@ namespace TeldevelCmHipApi.Tests
             Assert.Equal("Merged", box.Name().ToStdString());
             Assert.True(box.IsRedLedOn());
 
-            list.Append(Bytes(File.ReadAllBytes(rac)));
+            list.Append(Boxes.Bytes(File.ReadAllBytes(rac)));
             Assert.Equal(Api.CMHIP_ERROR_WRONG_FILE_TYPE, programmer.MergeUpdates(list, data));
             Assert.Equal(Api.CMHIP_ERROR_INVALID_ARG, programmer.MergeUpdates(new CmByteArrayList(), data));
         }
@@ -226,7 +219,7 @@ namespace TeldevelCmHipApi.Tests
         public void FileInfoReadsTheHeadOrReportsWhyNot()
         {
             string folder = Context(), rac = Path.Combine(folder, "box.rac"), other = Path.Combine(folder, "other.txt");
-            var info = new CmFileInfo(Bytes(File.ReadAllBytes(rac)));
+            var info = new CmFileInfo(Boxes.Bytes(File.ReadAllBytes(rac)));
             Assert.Equal((CmFileTypeId.eCmDongleContextFile, Mask, Serial, FirmCode, ""), (info.FileType(), info.MaskCode(), info.SerialCode(), info.FirmCode(), info.FileName().ToStdString()));
             Assert.False(info.IsCmActFile() || info.IsUniversalLicenseFile());
             Assert.Null(info.CmActFileProperties());
@@ -238,7 +231,7 @@ namespace TeldevelCmHipApi.Tests
             Assert.Equal(Api.CMHIP_ERROR_WRONG_FILE_TYPE, info.SetFile(S(other)));
             Assert.Equal(CmFileTypeId.eFileTypeNone, CmFileInfo.GetFileType(S(other)));
             File.WriteAllText(other, "CMHIP-FILE 8 1 3000123 6000010\n+\n");
-            Assert.Equal(Api.CMHIP_ERROR_FILE_CORRUPT, info.SetData(Bytes(File.ReadAllBytes(other))));
+            Assert.Equal(Api.CMHIP_ERROR_FILE_CORRUPT, info.SetData(Boxes.Bytes(File.ReadAllBytes(other))));
             Assert.NotEmpty(info.LastErrorText().ToStdString());
             Assert.Equal(0, info.SetFile(S(rac)));
             Assert.Equal(rac, info.FileName().ToStdString());
