@@ -41,11 +41,11 @@ public class CmString : IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped as non-owning, so disposing it does not free the native copy.
+  /// The clone is wrapped as owning, so disposing it frees the native copy.
   /// </summary>
   public CmString Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmString_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new CmString(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CmString(cPtr, true);
   }
 
   public CmString() : this(TeldevelCmHipApiPINVOKE.new_CmString__SWIG_0(), true) {
