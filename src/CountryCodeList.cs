@@ -38,8 +38,8 @@ public class CountryCodeList : IDisposable {
 
   public CountryCodeList Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CountryCodeList_Clone(swigCPtr);
-    // Wrapped without ownership, so Dispose never frees the clone's native memory.
-    return (cPtr == IntPtr.Zero) ? null : new CountryCodeList(cPtr, false);
+    // Owned by the caller, so disposing the clone frees its native memory.
+    return (cPtr == IntPtr.Zero) ? null : new CountryCodeList(cPtr, true);
   }
 
   public CountryCodeList() : this(TeldevelCmHipApiPINVOKE.new_CountryCodeList__SWIG_0(), true) {
