@@ -60,10 +60,9 @@ public class ProductItemParamSetBase : System.IDisposable {
 
   public ProductItemParamSetBase Clone() {
     global::System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.ProductItemParamSetBase_Clone(swigCPtr);
-    // The clone wrapper is created with cMemoryOwn false, so disposing it or letting it be
-    // finalized never deletes the native copy; unlike the public constructors, nothing on the
-    // managed side frees what this returns.
-    return (cPtr == global::System.IntPtr.Zero) ? null : new ProductItemParamSetBase(cPtr, false);
+    // The clone wrapper is created with cMemoryOwn true, so disposing it or letting it be
+    // finalized deletes the native copy, as with the public constructors.
+    return (cPtr == global::System.IntPtr.Zero) ? null : new ProductItemParamSetBase(cPtr, true);
   }
 
   public ProductItemParamSetBase() : this(TeldevelCmHipApiPINVOKE.new_ProductItemParamSetBase__SWIG_0(), true) {
