@@ -36,12 +36,12 @@ public class RsaKeyParamSet : IDisposable {
   }
 
   /// <summary>
-  /// The clone wrapper is created with ownership false, so disposing it never deletes the native
+  /// The clone wrapper is created with ownership true, so disposing it deletes the native
   /// copy.
   /// </summary>
   public RsaKeyParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.RsaKeyParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new RsaKeyParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new RsaKeyParamSet(cPtr, true);
   }
 
   public RsaKeyParamSet() : this(TeldevelCmHipApiPINVOKE.new_RsaKeyParamSet__SWIG_0(), true) {
