@@ -497,7 +497,7 @@ namespace com.teldevel.cm.HipApi {
 	
 	  internal CmActParamSet(global::System.IntPtr cPtr, bool cMemoryOwn) {
 		  // The flag decides whether Dispose deletes the native parameter set: public constructors
-		  // pass true, while accessors such as Clone pass false.
+		  // pass true, as does Clone, while accessors returning views pass false.
 		  swigCMemOwn = cMemoryOwn;
 		  swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
 	  }
@@ -544,9 +544,9 @@ namespace com.teldevel.cm.HipApi {
     /// </returns>
     public CmActParamSet Clone() {
       global::System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmActParamSet_Clone(swigCPtr);
-      // The clone is wrapped with cMemoryOwn false, so disposing it never frees the native copy;
-      // the copy constructor taking a CmActParamSet does own its result.
-      return (cPtr == global::System.IntPtr.Zero) ? null : new CmActParamSet(cPtr, false);
+      // The clone is wrapped with cMemoryOwn true, so disposing it frees the native copy, as the
+      // copy constructor taking a CmActParamSet does for its result.
+      return (cPtr == global::System.IntPtr.Zero) ? null : new CmActParamSet(cPtr, true);
     }
     
     /// <summary>
