@@ -54,12 +54,12 @@ public class UserEntryParamSet : IDisposable {
   }
 
   /// <summary>
-  /// The returned wrapper is created with cMemoryOwn false, so disposing it never deletes the
+  /// The returned wrapper is created with cMemoryOwn true, so disposing it deletes the
   /// native clone. A zero pointer from native yields null.
   /// </summary>
   public UserEntryParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.UserEntryParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new UserEntryParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new UserEntryParamSet(cPtr, true);
   }
 
   /// <summary>
