@@ -38,12 +38,12 @@ namespace com.teldevel.cm.HipApi {
     }
 
     /// <summary>
-    /// The clone wrapper is created without ownership, so disposing it never frees the native copy;
+    /// The clone wrapper is created with ownership, so disposing it frees the native copy;
     /// a null native result returns null.
     /// </summary>
     public AesKeyParamSet Clone() {
       IntPtr cPtr = TeldevelCmHipApiPINVOKE.AesKeyParamSet_Clone(swigCPtr);
-      return (cPtr == IntPtr.Zero) ? null : new AesKeyParamSet(cPtr, false);
+      return (cPtr == IntPtr.Zero) ? null : new AesKeyParamSet(cPtr, true);
     }
 
     public AesKeyParamSet() : this(TeldevelCmHipApiPINVOKE.new_AesKeyParamSet__SWIG_0(), true) {

@@ -37,11 +37,11 @@ namespace com.teldevel.cm.HipApi {
     }
 
     /// <summary>
-    /// A zero native pointer gives null, and the clone wrapper never frees its native memory.
+    /// A zero native pointer gives null, and disposing the clone frees its native memory.
     /// </summary>
     public AttachEnableBlockParamSet Clone() {
       IntPtr cPtr = TeldevelCmHipApiPINVOKE.AttachEnableBlockParamSet_Clone(swigCPtr);
-      return (cPtr == IntPtr.Zero) ? null : new AttachEnableBlockParamSet(cPtr, false);
+      return (cPtr == IntPtr.Zero) ? null : new AttachEnableBlockParamSet(cPtr, true);
     }
 
     public AttachEnableBlockParamSet() : this(TeldevelCmHipApiPINVOKE.new_AttachEnableBlockParamSet__SWIG_0(), true) {

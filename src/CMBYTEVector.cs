@@ -277,8 +277,7 @@ public class CMBYTEVector : IDisposable, IEnumerable
 
   public CMBYTEVector GetRange(int index, int count) {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CMBYTEVector_GetRange(swigCPtr, index, count);
-    // Unlike At and Clone, this returns an owning wrapper, so disposing it deletes the native
-    // copy.
+    // This returns an owning wrapper, so disposing it deletes the native copy.
     CMBYTEVector ret = (cPtr == IntPtr.Zero) ? null : new CMBYTEVector(cPtr, true);
     if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
     return ret;

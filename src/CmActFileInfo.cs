@@ -42,12 +42,12 @@ public class CmActFileInfo : IDisposable {
   }
 
   /// <summary>
-  /// The copy is wrapped as non-owning, so disposing it never frees the native clone; the copy
-  /// constructor yields an owning wrapper instead.
+  /// The copy is wrapped as owning, so disposing it frees the native clone, as with the copy
+  /// constructor.
   /// </summary>
   public CmActFileInfo Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmActFileInfo_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new CmActFileInfo(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CmActFileInfo(cPtr, true);
   }
 
   /// <summary>
@@ -69,7 +69,7 @@ public class CmActFileInfo : IDisposable {
   }
 
   /// <summary>
-  /// Produces an owning native copy of the given info, unlike Clone.
+  /// Produces an owning native copy of the given info, as Clone does.
   /// </summary>
   public CmActFileInfo(CmActFileInfo cmActFileInfo) : this(TeldevelCmHipApiPINVOKE.new_CmActFileInfo__SWIG_3(CmActFileInfo.getCPtr(cmActFileInfo)), true) {
     if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();

@@ -43,11 +43,11 @@ public class CmByteArray : IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped as not owned, so disposing it never frees the native copy.
+  /// The clone is wrapped as owned, so disposing it frees the native copy.
   /// </summary>
   public CmByteArray Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmByteArray_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new CmByteArray(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CmByteArray(cPtr, true);
   }
 
   public CmByteArray() : this(TeldevelCmHipApiPINVOKE.new_CmByteArray__SWIG_0(), true) {

@@ -40,11 +40,11 @@ public class CmByteArrayList : IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped as non-owning, so disposing it never deletes the native copy.
+  /// The clone is wrapped as owning, so disposing it deletes the native copy.
   /// </summary>
   public CmByteArrayList Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmByteArrayList_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new CmByteArrayList(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CmByteArrayList(cPtr, true);
   }
 
   public CmByteArrayList() : this(TeldevelCmHipApiPINVOKE.new_CmByteArrayList__SWIG_0(), true) {

@@ -37,11 +37,11 @@ public class CmDateTime : IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped as non-owning, so disposing it never deletes the native copy.
+  /// The clone is wrapped as owning, so disposing it deletes the native copy.
   /// </summary>
   public CmDateTime Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmDateTime_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new CmDateTime(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CmDateTime(cPtr, true);
   }
 
   public CmDateTime() : this(TeldevelCmHipApiPINVOKE.new_CmDateTime__SWIG_0(), true) {

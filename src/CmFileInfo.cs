@@ -48,10 +48,9 @@ public class CmFileInfo : IDisposable {
   }
 
   public CmFileInfo Clone() {
-    // The returned wrapper does not own its pointer (false), so disposing it never deletes the
-    // clone natively.
+    // The returned wrapper owns its pointer (true), so disposing it deletes the clone natively.
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CmFileInfo_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new CmFileInfo(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CmFileInfo(cPtr, true);
   }
 
   public CmFileInfo() : this(TeldevelCmHipApiPINVOKE.new_CmFileInfo__SWIG_0(), true) {

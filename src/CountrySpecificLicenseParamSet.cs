@@ -39,8 +39,8 @@ public class CountrySpecificLicenseParamSet : IDisposable {
 
   public CountrySpecificLicenseParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.CountrySpecificLicenseParamSet_Clone(swigCPtr);
-    // Not owned, so the native clone is never freed through this wrapper.
-    return (cPtr == IntPtr.Zero) ? null : new CountrySpecificLicenseParamSet(cPtr, false);
+    // Owned, so the native clone is freed through this wrapper.
+    return (cPtr == IntPtr.Zero) ? null : new CountrySpecificLicenseParamSet(cPtr, true);
   }
 
   public CountrySpecificLicenseParamSet() : this(TeldevelCmHipApiPINVOKE.new_CountrySpecificLicenseParamSet__SWIG_0(), true) {

@@ -37,11 +37,11 @@ namespace com.teldevel.cm.HipApi {
     }
 
     /// <summary>
-    /// A zero native pointer gives null, and the clone wrapper never frees its native memory.
+    /// A zero native pointer gives null, and disposing the clone frees its native memory.
     /// </summary>
     public DetachEnableBlockParamSet Clone() {
       IntPtr cPtr = TeldevelCmHipApiPINVOKE.DetachEnableBlockParamSet_Clone(swigCPtr);
-      return (cPtr == IntPtr.Zero) ? null : new DetachEnableBlockParamSet(cPtr, false);
+      return (cPtr == IntPtr.Zero) ? null : new DetachEnableBlockParamSet(cPtr, true);
     }
 
     public DetachEnableBlockParamSet() : this(TeldevelCmHipApiPINVOKE.new_DetachEnableBlockParamSet__SWIG_0(), true) {

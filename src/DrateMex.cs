@@ -142,12 +142,12 @@ public class Pkcs11TokenParamSet : System.IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped with ownership set to false, so disposing it never frees the native copy.
-  /// Compare the copy constructor, which takes ownership.
+  /// The clone is wrapped with ownership set to true, so disposing it frees the native copy, as
+  /// with the copy constructor.
   /// </summary>
   public Pkcs11TokenParamSet Clone() {
     System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.Pkcs11TokenParamSet_Clone(swigCPtr);
-    return (cPtr == System.IntPtr.Zero) ? null : new Pkcs11TokenParamSet(cPtr, false);
+    return (cPtr == System.IntPtr.Zero) ? null : new Pkcs11TokenParamSet(cPtr, true);
   }
 
   /// <summary>

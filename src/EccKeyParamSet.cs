@@ -37,7 +37,7 @@ public class EccKeyParamSet : IDisposable {
 
   public EccKeyParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.EccKeyParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new EccKeyParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new EccKeyParamSet(cPtr, true);
   }
 
   public EccKeyParamSet() : this(TeldevelCmHipApiPINVOKE.new_EccKeyParamSet__SWIG_0(), true) {

@@ -37,11 +37,11 @@ public class FirmItemParamSet : IDisposable {
   }
 
   /// <summary>
-  /// The clone wrapper does not own its native object, so disposing it never frees the copy.
+  /// The clone wrapper owns its native object, so disposing it frees the copy.
   /// </summary>
   public FirmItemParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.FirmItemParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new FirmItemParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new FirmItemParamSet(cPtr, true);
   }
 
   /// <summary>

@@ -53,12 +53,12 @@ namespace com.teldevel.cm.HipApi {
     }
 
     /// <summary>
-    /// The clone is wrapped with cMemoryOwn false, so disposing the returned object never deletes
+    /// The clone is wrapped with cMemoryOwn true, so disposing the returned object deletes
     /// the native clone. A zero pointer from the native side yields null.
     /// </summary>
     public SimplePinParamSet Clone() {
       System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.SimplePinParamSet_Clone(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new SimplePinParamSet(cPtr, false);
+      return (cPtr == System.IntPtr.Zero) ? null : new SimplePinParamSet(cPtr, true);
     }
 
     /// <summary>
@@ -440,7 +440,7 @@ namespace com.teldevel.cm.HipApi {
 
   /// <summary>
   /// Same ownership rules as SimplePinParamSet, extended with disable time and text. Clone again
-  /// returns a non-owning wrapper.
+  /// returns an owning wrapper.
   /// </summary>
   public class TimePinParamSet : System.IDisposable {
     private System.Runtime.InteropServices.HandleRef swigCPtr;
@@ -474,7 +474,7 @@ namespace com.teldevel.cm.HipApi {
 
     public TimePinParamSet Clone() {
       System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TimePinParamSet_Clone(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new TimePinParamSet(cPtr, false);
+      return (cPtr == System.IntPtr.Zero) ? null : new TimePinParamSet(cPtr, true);
     }
 
     public TimePinParamSet() : this(TeldevelCmHipApiPINVOKE.new_TimePinParamSet__SWIG_0(), true) {
@@ -738,7 +738,7 @@ namespace com.teldevel.cm.HipApi {
 
     public TransferOptionParamSet Clone() {
       System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TransferOptionParamSet_Clone(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new TransferOptionParamSet(cPtr, false);
+      return (cPtr == System.IntPtr.Zero) ? null : new TransferOptionParamSet(cPtr, true);
     }
 
     public TransferOptionParamSet() : this(TeldevelCmHipApiPINVOKE.new_TransferOptionParamSet__SWIG_0(), true) {

@@ -40,9 +40,9 @@ public class UniversalDataCustomDataParamSet : IDisposable {
   }
 
   public UniversalDataCustomDataParamSet Clone() {
-    // The clone is wrapped with ownership false, so disposing it never frees the native copy.
+    // The clone is wrapped with ownership true, so disposing it frees the native copy.
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.UniversalDataCustomDataParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new UniversalDataCustomDataParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new UniversalDataCustomDataParamSet(cPtr, true);
   }
 
   /// <summary>

@@ -54,9 +54,8 @@ public class UniversalDataParamSet : IDisposable {
 
   public UniversalDataParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.UniversalDataParamSet_Clone(swigCPtr);
-    // The returned clone is not owned by this wrapper, so disposing it leaves the native copy
-    // alive.
-    return (cPtr == IntPtr.Zero) ? null : new UniversalDataParamSet(cPtr, false);
+    // The returned clone is owned by this wrapper, so disposing it frees the native copy.
+    return (cPtr == IntPtr.Zero) ? null : new UniversalDataParamSet(cPtr, true);
   }
 
   public UniversalDataParamSet() : this(TeldevelCmHipApiPINVOKE.new_UniversalDataParamSet__SWIG_0(), true) {

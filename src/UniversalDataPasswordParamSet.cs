@@ -40,7 +40,7 @@ public class UniversalDataPasswordParamSet : IDisposable {
 
   public UniversalDataPasswordParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.UniversalDataPasswordParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new UniversalDataPasswordParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new UniversalDataPasswordParamSet(cPtr, true);
   }
 
   public UniversalDataPasswordParamSet() : this(TeldevelCmHipApiPINVOKE.new_UniversalDataPasswordParamSet__SWIG_0(), true) {

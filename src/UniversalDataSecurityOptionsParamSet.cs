@@ -41,12 +41,11 @@ public class UniversalDataSecurityOptionsParamSet : IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped as non-owning, so disposing it never frees native memory; keep that in
-  /// mind before relying on it as an independent copy.
+  /// The clone is wrapped as owning, so disposing it frees its native memory.
   /// </summary>
   public UniversalDataSecurityOptionsParamSet Clone() {
     IntPtr cPtr = TeldevelCmHipApiPINVOKE.UniversalDataSecurityOptionsParamSet_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new UniversalDataSecurityOptionsParamSet(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new UniversalDataSecurityOptionsParamSet(cPtr, true);
   }
 
   /// <summary>
