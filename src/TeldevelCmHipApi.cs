@@ -1,850 +1,234 @@
 namespace com.teldevel.cm.HipApi {
+
+public class TeldevelCmHipApi {
   /// <summary>
-  /// Wraps a native simple PIN parameter set. When swigCMemOwn is true, this wrapper frees the
-  /// native object on Dispose or finalization. When it is false, the native object is left alone.
+  /// The caller supplies the version structure, which is passed by native pointer and filled in.
+  /// The int result is a status code from this class. A null argument becomes a zero pointer.
   /// </summary>
-  public class SimplePinParamSet : System.IDisposable {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    /// <summary>
-    /// cMemoryOwn decides whether Dispose deletes cPtr. Passing true for a pointer that another
-    /// wrapper also owns would delete the native object twice.
-    /// </summary>
-    internal SimplePinParamSet(System.IntPtr cPtr, bool cMemoryOwn) {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(SimplePinParamSet obj) {
-      // A null wrapper becomes a zero handle, so the native side receives a null pointer instead
-      // of the call throwing in managed code.
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    /// <summary>
-    /// The finalizer only covers wrappers that were never disposed. Dispose suppresses finalization
-    /// once it has run.
-    /// </summary>
-    ~SimplePinParamSet() {
-      Dispose();
-    }
-
-    /// <summary>
-    /// The native object is deleted at most once. The ownership flag is cleared before delete, and
-    /// the handle is zeroed afterwards, so a second Dispose, or a finalizer racing with it, finds
-    /// nothing left to free.
-    /// </summary>
-    public virtual void Dispose() {
-      // Locking on this serializes an explicit Dispose against other Dispose calls that lock the
-      // same object.
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_SimplePinParamSet(swigCPtr);
-          }
-          // The handle is zeroed even for non-owning wrappers, so later calls pass a null pointer
-          // rather than one that may no longer be valid.
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-      }
-    }
-
-    /// <summary>
-    /// The clone is wrapped with cMemoryOwn true, so disposing the returned object deletes
-    /// the native clone. A zero pointer from the native side yields null.
-    /// </summary>
-    public SimplePinParamSet Clone() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.SimplePinParamSet_Clone(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new SimplePinParamSet(cPtr, true);
-    }
-
-    /// <summary>
-    /// The wrapper owns the native object created here.
-    /// </summary>
-    public SimplePinParamSet() : this(TeldevelCmHipApiPINVOKE.new_SimplePinParamSet__SWIG_0(), true) {
-    }
-
-    /// <summary>
-    /// If the native copy constructor reports an error, it is rethrown here as a managed exception
-    /// after construction. A null sppars is passed on as a null pointer.
-    /// </summary>
-    public SimplePinParamSet(SimplePinParamSet sppars) : this(TeldevelCmHipApiPINVOKE.new_SimplePinParamSet__SWIG_1(SimplePinParamSet.getCPtr(sppars)), true) {
-      // Native errors on calls that take wrapper arguments are queued rather than thrown directly,
-      // so each such call must check Pending before returning.
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-    }
-
-    public int BlockIndex() {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_BlockIndex(swigCPtr);
-    }
-
-    public bool IsEnabled() {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_IsEnabled(swigCPtr);
-    }
-
-    public bool IsTemporaryMode() {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_IsTemporaryMode(swigCPtr);
-    }
-
-    /// <summary>
-    /// Returns a view that does not own its native object, or null if the native pointer is zero.
-    /// Disposing the view does not free anything.
-    /// </summary>
-    public EnablingAccessCodeParamSet NewAccessCode() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.SimplePinParamSet_NewAccessCode(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new EnablingAccessCodeParamSet(cPtr, false);
-    }
-
-    public EnablingAccessCodeParamSet TargetAccessCode() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.SimplePinParamSet_TargetAccessCode(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new EnablingAccessCodeParamSet(cPtr, false);
-    }
-
-    public uint TargetFirmCode() {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_TargetFirmCode(swigCPtr);
-    }
-
-    /// <summary>
-    /// Setters return the native status code unchanged. No managed exception is raised for a
-    /// rejected value.
-    /// </summary>
-    public int SetBlockIndex(int idx) {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetBlockIndex(swigCPtr, idx);
-    }
-
-    public int SetEnabled(bool fEnabled) {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetEnabled(swigCPtr, fEnabled);
-    }
-
-    public int SetNewAccessCode(CmByteArray cmbaData) {
-      int ret = TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetNewAccessCode__SWIG_0(swigCPtr, CmByteArray.getCPtr(cmbaData));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetNewAccessCode(CmString cmstrInput) {
-      int ret = TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetNewAccessCode__SWIG_1(swigCPtr, CmString.getCPtr(cmstrInput));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetTargetAccessCode(CmByteArray cmbaData) {
-      int ret = TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetTargetAccessCode__SWIG_0(swigCPtr, CmByteArray.getCPtr(cmbaData));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetTargetAccessCode(CmString cmstrInput) {
-      int ret = TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetTargetAccessCode__SWIG_1(swigCPtr, CmString.getCPtr(cmstrInput));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetTargetFirmCode(uint ulFirmCode) {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetTargetFirmCode(swigCPtr, ulFirmCode);
-    }
-
-    public int SetTemporaryMode(bool fTemporary) {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_SetTemporaryMode(swigCPtr, fTemporary);
-    }
-
-    public bool IsEmpty() {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_IsEmpty(swigCPtr);
-    }
-
-    /// <summary>
-    /// The enum value is passed to native code as a plain int. Reordering or inserting members in
-    /// PropertyId changes which native property is queried.
-    /// </summary>
-    public bool IsParameterSet(SimplePinParamSet.PropertyId idProperty) {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_IsParameterSet(swigCPtr, (int)idProperty);
-    }
-
-    public void Reset() {
-      TeldevelCmHipApiPINVOKE.SimplePinParamSet_Reset(swigCPtr);
-    }
-
-    public void ResetParameter(SimplePinParamSet.PropertyId idProperty) {
-      TeldevelCmHipApiPINVOKE.SimplePinParamSet_ResetParameter(swigCPtr, (int)idProperty);
-    }
-
-    public int Verify() {
-      return TeldevelCmHipApiPINVOKE.SimplePinParamSet_Verify(swigCPtr);
-    }
-
-  /// <summary>
-  /// The values are implicit, so eBlockIndex is 0 and eTemporaryMode is 5. The order must stay as
-  /// is, because the int values are passed straight to native code.
-  /// </summary>
-  public enum PropertyId {
-    eBlockIndex,
-    eEnablingMode,
-    eNewAccessCode,
-    eTargetAccessCode,
-    eTargetFirmCode,
-    eTemporaryMode
-  }
-
+  public static int CmHipGetVersion(CMHIPVERSIONINFO pcmHipVersionInfo) {
+    return TeldevelCmHipApiPINVOKE.CmHipGetVersion(CMHIPVERSIONINFO.getCPtr(pcmHipVersionInfo));
   }
 
   /// <summary>
-  /// The base class receives the pointer converted by StatusPio_SWIGUpcast, while this class keeps
-  /// the original pointer. The two may differ, so each level must use its own pointer.
+  /// Zero means success and lies outside the CMHIP_ERROR_FIRST..CMHIP_ERROR_LAST range, so a range
+  /// test never treats success as an error.
   /// </summary>
-  public class StatusPio : ProductItemOption {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal StatusPio(System.IntPtr cPtr, bool cMemoryOwn) : base(TeldevelCmHipApiPINVOKE.StatusPio_SWIGUpcast(cPtr), cMemoryOwn) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(StatusPio obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~StatusPio() {
-      Dispose();
-    }
-
-    /// <summary>
-    /// The derived part is released first, then base.Dispose runs. swigCMemOwn is shared with the
-    /// base and already false at that point, so the base does not delete the object a second time.
-    /// </summary>
-    public override void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_StatusPio(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-        base.Dispose();
-      }
-    }
-
-    public override int GetClassType() {
-      return TeldevelCmHipApiPINVOKE.StatusPio_GetClassType(swigCPtr);
-    }
-
-    /// <summary>
-    /// The native int is cast to ProductItemStatusId without a range check. An unknown value yields
-    /// an enum value with no named member.
-    /// </summary>
-    public virtual ProductItemStatusId ProductItemStatus() {
-      return (ProductItemStatusId)TeldevelCmHipApiPINVOKE.StatusPio_ProductItemStatus(swigCPtr);
-    }
-
-  }
+  public const int CMHIP_ERROR_NO_ERROR = (int)0x00000000;         // no error
+  /// <summary>
+  /// Every error is CMHIP_ERROR_BASE plus a small offset. For example, FAILURE is 9000 + 1 = 9001
+  /// and FSB_VERSION is 9000 + 97 = 9097.
+  /// </summary>
+  public const int CMHIP_ERROR_BASE = (int)9000;
+  /// <summary>
+  /// Offsets run 1..97 with no gaps or duplicates, so every value in the FIRST..LAST range names
+  /// exactly one code. Reusing an offset would make two names share one value.
+  /// </summary>
+  public const int CMHIP_ERROR_FAILURE = (int)CMHIP_ERROR_BASE + 1;
+  public const int CMHIP_ERROR_STD = (int)CMHIP_ERROR_BASE + 2;
+  public const int CMHIP_ERROR_UNKNOWN = (int)CMHIP_ERROR_BASE + 3;
+  public const int CMHIP_ERROR_UNKNOWN_CODEMETER = (int)CMHIP_ERROR_BASE + 4;
+  public const int CMHIP_ERROR_INTERNAL = (int)CMHIP_ERROR_BASE + 5;
+  public const int CMHIP_ERROR_INVALID_ARG = (int)CMHIP_ERROR_BASE + 6;
+  public const int CMHIP_ERROR_UNSUPPORTED = (int)CMHIP_ERROR_BASE + 7;
+  public const int CMHIP_ERROR_CODEMETER = (int)CMHIP_ERROR_BASE + 8;
+  public const int CMHIP_ERROR_NO_FSB_ENTRY = (int)CMHIP_ERROR_BASE + 9;
+  public const int CMHIP_ERROR_NO_LICENSE_PROFILE = (int)CMHIP_ERROR_BASE + 10;
+  public const int CMHIP_ERROR_BOX_DATA_CORRUPT = (int)CMHIP_ERROR_BASE + 11;
+  public const int CMHIP_ERROR_RAC_NO_BOX_DATA = (int)CMHIP_ERROR_BASE + 12;
+  public const int CMHIP_ERROR_RAC_NO_FI_DATA = (int)CMHIP_ERROR_BASE + 13;
+  public const int CMHIP_ERROR_RAC_NO_RESERVED_FI = (int)CMHIP_ERROR_BASE + 14;
 
   /// <summary>
-  /// Opaque pointer holder with no ownership and no Dispose. futureUse is ignored, and the native
-  /// object is never freed through this class.
+  /// Offsets 15 through 17 cover remote-update support checks on firm items and embedded boxes.
   /// </summary>
-  public class SWIGTYPE_p_cmhip__intern__ICountryCodeList {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal SWIGTYPE_p_cmhip__intern__ICountryCodeList(System.IntPtr cPtr, bool futureUse) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    /// <summary>
-    /// The protected constructor holds a zero handle, so getCPtr on such an instance passes a null
-    /// pointer.
-    /// </summary>
-    protected SWIGTYPE_p_cmhip__intern__ICountryCodeList() {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_cmhip__intern__ICountryCodeList obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-  }
-
-  public class SWIGTYPE_p_unsigned_char {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal SWIGTYPE_p_unsigned_char(System.IntPtr cPtr, bool futureUse) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    protected SWIGTYPE_p_unsigned_char() {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_unsigned_char obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-  }
-
-  public class SWIGTYPE_p_unsigned_long {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal SWIGTYPE_p_unsigned_long(System.IntPtr cPtr, bool futureUse) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    protected SWIGTYPE_p_unsigned_long() {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_unsigned_long obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-  }
-
-  public class TextPio : ProductItemOption {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal TextPio(System.IntPtr cPtr, bool cMemoryOwn) : base(TeldevelCmHipApiPINVOKE.TextPio_SWIGUpcast(cPtr), cMemoryOwn) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(TextPio obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~TextPio() {
-      Dispose();
-    }
-
-    public override void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_TextPio(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-        base.Dispose();
-      }
-    }
-
-    public override int GetClassType() {
-      return TeldevelCmHipApiPINVOKE.TextPio_GetClassType(swigCPtr);
-    }
-
-    /// <summary>
-    /// Unlike the pointer-returning accessors, this one never returns null. It always wraps the
-    /// result in a non-owning CmString.
-    /// </summary>
-    public virtual CmString Text() {
-      return new CmString(TeldevelCmHipApiPINVOKE.TextPio_Text(swigCPtr), false);
-    }
-
-  }
+  public const int CMHIP_ERROR_RA_NOT_SUPPORTED = (int)CMHIP_ERROR_BASE + 15;
+// firm item does not support update of the specified type
+  public const int CMHIP_ERROR_RA_IFI_NOT_SUPPORTED = (int)CMHIP_ERROR_BASE + 16;
+// embedded box does not have EB access code property
+  public const int CMHIP_ERROR_RA_EB_ACCESS_CODE = (int)CMHIP_ERROR_BASE + 17;
 
   /// <summary>
-  /// Same ownership layout as TextPio: the base holds the upcast pointer and this class holds the
-  /// original.
+  /// Offsets 18 and 19 both concern the RAU container.
   /// </summary>
-  public class TextPioParamSet : PioParamSet {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
+  public const int CMHIP_ERROR_RAU_CORRUPT = (int)CMHIP_ERROR_BASE + 18;
+// RAU already contains an update with that FirmCode/TopicId.
+// This error only occurs in the fail-if-exist mode.
+  public const int CMHIP_ERROR_RAU_TOPIC_EXISTS = (int)CMHIP_ERROR_BASE + 19;
 
-    internal TextPioParamSet(System.IntPtr cPtr, bool cMemoryOwn) : base(TeldevelCmHipApiPINVOKE.TextPioParamSet_SWIGUpcast(cPtr), cMemoryOwn) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
+  public const int CMHIP_ERROR_RAM_NOT_SUPPORTED = (int)CMHIP_ERROR_BASE + 20;  // firm item does not support remote attribute management
+  public const int CMHIP_ERROR_PIO_NO_DATA = (int)CMHIP_ERROR_BASE + 21;  
 
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(TextPioParamSet obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
+  public const int CMHIP_ERROR_PIO_DEP_NOT_SUPPORTED = (int)CMHIP_ERROR_BASE + 22; 
+  public const int CMHIP_ERROR_PIO_NOT_REMOVABLE = (int)CMHIP_ERROR_BASE + 23; // Only standard protected, dynamic content protected, non-encrypted Items or Copy Protections are removable.
 
-    ~TextPioParamSet() {
-      Dispose();
-    }
+  public const int CMHIP_ERROR_HIDDEN_DATA_UPDATE = (int)CMHIP_ERROR_BASE + 24;  // update of hidden data attempted
+  public const int CMHIP_ERROR_NOT_INITIALIZED = (int)CMHIP_ERROR_BASE + 25;  // cmact library not initialized
 
-    public override void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_TextPioParamSet(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-        base.Dispose();
-      }
-    }
+  public const int CMHIP_ERROR_FILE_NOT_FOUND = (int)CMHIP_ERROR_BASE + 26;  // specified file could not be found
+  public const int CMHIP_ERROR_NO_WRITE_PERMISSION = (int)CMHIP_ERROR_BASE + 27;  // application may not update the specified file
 
-    public override int GetClassType() {
-      return TeldevelCmHipApiPINVOKE.TextPioParamSet_GetClassType(swigCPtr);
-    }
+  public const int CMHIP_ERROR_BOX_NOT_FOUND = (int)CMHIP_ERROR_BASE + 28;  // product box not found in firm settingsl
+  public const int CMHIP_ERROR_FI_NOT_FOUND = (int)CMHIP_ERROR_BASE + 29;  // firm item not found in firm settings
 
-    public virtual CmString Text() {
-      return new CmString(TeldevelCmHipApiPINVOKE.TextPioParamSet_Text(swigCPtr), false);
-    }
+  public const int CMHIP_ERROR_PI_NOT_FOUND = (int)CMHIP_ERROR_BASE + 30;  // protected item not found in firm settings
+  public const int CMHIP_ERROR_FI_ONLY_RESERVED = (int)CMHIP_ERROR_BASE + 31;  // firm item contains only reserved protected items
 
-  }
+  public const int CMHIP_ERROR_FI_EXISTS = (int)CMHIP_ERROR_BASE + 32; 
+  public const int CMHIP_ERROR_PIO_NOT_FOUND = (int)CMHIP_ERROR_BASE + 33;
+  public const int CMHIP_ERROR_PIO_NO_ENCRYPTED_DATA = (int)CMHIP_ERROR_BASE + 34;
+
+  public const int CMHIP_ERROR_RAC_NO_DECRYPTION_KEY = (int)CMHIP_ERROR_BASE + 35; 
+  public const int CMHIP_ERROR_RAC_MIN_PI_INFO = (int)CMHIP_ERROR_BASE + 36;  // protected item info not found in update fragment
+
+  public const int CMHIP_ERROR_UNSUPPORTED_PARAM = (int)CMHIP_ERROR_BASE + 37;  // specified operation not supported with some of the given parameter values
+  public const int CMHIP_ERROR_COLLECTION_FULL = (int)CMHIP_ERROR_BASE + 38;  // collection has reached its maximum capacity
+  public const int CMHIP_ERROR_MISSING_PARAM = (int)CMHIP_ERROR_BASE + 39;  // missing parameter required for operation on this type/version of CodeMeter firmware
+  /// <summary>
+  /// Offset 40 has no description, but it still occupies its slot in the contiguous range.
+  /// </summary>
+  public const int CMHIP_ERROR_TEMP_ENABLING_MODE = (int)CMHIP_ERROR_BASE + 40;
+
+  public const int CMHIP_ERROR_EB_NOT_FOUND = (int)CMHIP_ERROR_BASE + 41;  // EB not found in 2.1 .. 2.5 firm items
+  public const int CMHIP_ERROR_WRONG_EB_TYPE = (int)CMHIP_ERROR_BASE + 42;  
+
+  public const int CMHIP_ERROR_FIRMWARE_TOO_OLD = (int)CMHIP_ERROR_BASE + 43;  // firmware too old to support operation on box/container
+  public const int CMHIP_ERROR_CMFAS_DATA_CORRUPT = (int)CMHIP_ERROR_BASE + 44;  // CmFAS data error
+  public const int CMHIP_ERROR_CMFAS_FILE_CORRUPT = (int)CMHIP_ERROR_BASE + 45;  // CmFAS file error
+  public const int CMHIP_ERROR_WRONG_FILE_TYPE = (int)CMHIP_ERROR_BASE + 46;  
+
+  public const int CMHIP_ERROR_DATA_TOO_LONG = (int)CMHIP_ERROR_BASE + 47;  // license profile is larger than maximum value for target
+  public const int CMHIP_ERROR_DATA_TOO_SHORT = (int)CMHIP_ERROR_BASE + 48;
+
+  public const int CMHIP_ERROR_PI_EXISTS = (int)CMHIP_ERROR_BASE + 49;  // attempt to add item using id of existing item
+
+  public const int CMHIP_ERROR_CMACT_FILE_INFO = (int)CMHIP_ERROR_BASE + 50;
+// CM/ACT license signature is not present in fsb (shell became accessible by user)
+  public const int CMHIP_ERROR_FSB_NO_CMACT_SIG = (int)CMHIP_ERROR_BASE + 51;
+// CM/ACT license serial number field is not present in fsb
+  public const int CMHIP_ERROR_FSB_NO_CMACT_SERNO = (int)CMHIP_ERROR_BASE + 52;
+// serial number parameter required on CodeMeter firmware 2.0 and 2.1
+  public const int CMHIP_ERROR_FSB_NO_SERNO_BLOCK = (int)CMHIP_ERROR_BASE + 53;
+  /// <summary>
+  /// Offset 54 sits between the FSB codes and keeps the sequence unbroken, even though it carries
+  /// no comment.
+  /// </summary>
+  public const int CMHIP_ERROR_INVALID_TARGET_FC = (int)CMHIP_ERROR_BASE + 54;
+// not allowed to set multiple product codes (firmware 2.0 and 2.1)
+  public const int CMHIP_ERROR_TOO_MANY_PRODUCT_CODES = (int)CMHIP_ERROR_BASE + 55;
+// CM/ACT license is corrupt (shell became accessibly by user)
+  public const int CMHIP_ERROR_CMACT_DATA_CORRUPT = (int)CMHIP_ERROR_BASE + 56;
+  /// <summary>
+  /// Offsets 56 and 57 separate corrupt CM/ACT data from a corrupt CM/ACT file.
+  /// </summary>
+  public const int CMHIP_ERROR_CMACT_FILE_CORRUPT = (int)CMHIP_ERROR_BASE + 57;
+
+// CM/ACT license does not contain virtual machine activation license
+  public const int CMHIP_ERROR_NO_CMACT_VM_ACTIV_LIC = (int)CMHIP_ERROR_BASE + 58;
+// virtual machine activation from local container not permitted
+  public const int CMHIP_ERROR_CMACT_VM_NOT_PERMITTED = (int)CMHIP_ERROR_BASE + 59;
+
+// server has reached the maximum number of keys that can be handled by deferred programming
+  public const int CMHIP_ERROR_PIO_INCREMENT_RANGE = (int)CMHIP_ERROR_BASE + 60;
+
+  // CM/ACT license contains item binding none. Data cannot be written
+  public const int CMHIP_ERROR_FSB_NO_CMACT_BINDING_NONE = (int)CMHIP_ERROR_BASE + 61;
+  // CodeMeter already has the newest update
+  public const int CMHIP_ERROR_NO_UPDATE_NECESSARY = (int)CMHIP_ERROR_BASE + 62;
+  // Operation is prohibited by factory fixed chip capabilities in box/container
+  public const int CMHIP_ERROR_CHIP_CAPABILITIES = (int)CMHIP_ERROR_BASE + 63;
+
+  // server has reached the maximum number of times a counter can be decremented
+  public const int CMHIP_ERROR_PIO_DECREMENT_RANGE = (int)CMHIP_ERROR_BASE + 64;
+  // received van ticket or van update update with counter's value smaller than current value of API server's unit counter for the specified item id
+  public const int CMHIP_ERROR_UNIT_COUNTER_UNDERRUN = (int)CMHIP_ERROR_BASE + 65;
+
+  // update license capacity exceeded
+  public const int CMHIP_ERROR_NO_LICENSE_ENTRY = (int)CMHIP_ERROR_BASE + 66;
 
   /// <summary>
-  /// Time-limited enable block. The base EnableBlock receives the upcast pointer, and Dispose
-  /// releases this level before the base.
+  /// Offsets 67 through 69 cover server capability and public signing key problems.
   /// </summary>
-  public class TimePinEnableBlock : EnableBlock {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal TimePinEnableBlock(System.IntPtr cPtr, bool cMemoryOwn) : base(TeldevelCmHipApiPINVOKE.TimePinEnableBlock_SWIGUpcast(cPtr), cMemoryOwn) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(TimePinEnableBlock obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~TimePinEnableBlock() {
-      Dispose();
-    }
-
-    public override void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_TimePinEnableBlock(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-        base.Dispose();
-      }
-    }
-
-    public override int GetClassType() {
-      return TeldevelCmHipApiPINVOKE.TimePinEnableBlock_GetClassType(swigCPtr);
-    }
-
-    /// <summary>
-    /// The returned CmDateTime does not own its native object, so disposing it leaves the native
-    /// date untouched.
-    /// </summary>
-    public virtual CmDateTime DisableTime() {
-      return new CmDateTime(TeldevelCmHipApiPINVOKE.TimePinEnableBlock_DisableTime(swigCPtr), false);
-    }
-
-    public virtual CmString Text() {
-      return new CmString(TeldevelCmHipApiPINVOKE.TimePinEnableBlock_Text(swigCPtr), false);
-    }
-
-    public virtual bool HasTimeLimit() {
-      return TeldevelCmHipApiPINVOKE.TimePinEnableBlock_HasTimeLimit(swigCPtr);
-    }
-
-  }
+  public const int CMHIP_ERROR_SERVER_VERSION_TOO_OLD = (int)CMHIP_ERROR_BASE + 67;  // eg. no CmFAS H/W fingerprint support on CMSDT server
+  public const int CMHIP_ERROR_PUB_SIGN_KEY_FILE_CORRUPT = (int)CMHIP_ERROR_BASE + 68;
+  public const int CMHIP_ERROR_NO_PUB_SIGN_KEY = (int)CMHIP_ERROR_BASE + 69;
 
   /// <summary>
-  /// Same ownership rules as SimplePinParamSet, extended with disable time and text. Clone again
-  /// returns an owning wrapper.
+  /// Offsets 70 through 74 all concern the sequence of signed log files: missing files, corruption,
+  /// order, gaps, and firm code mismatch.
   /// </summary>
-  public class TimePinParamSet : System.IDisposable {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-    protected bool swigCMemOwn;
+  public const int CMHIP_ERROR_NO_SIGNED_LOG_FILES = (int)CMHIP_ERROR_BASE + 70;
+  public const int CMHIP_ERROR_SIGNED_LOG_FILE_CORRUPT = (int)CMHIP_ERROR_BASE + 71;
+  public const int CMHIP_ERROR_SIGNED_LOG_FILE_SEQ_ORDER = (int)CMHIP_ERROR_BASE + 72;
+  public const int CMHIP_ERROR_GAP_IN_SIGNED_LOG_FILE_SEQ = (int)CMHIP_ERROR_BASE + 73;
+  public const int CMHIP_ERROR_SIGNED_LOG_FILE_FC_MISMATCH = (int)CMHIP_ERROR_BASE + 74;
 
-    internal TimePinParamSet(System.IntPtr cPtr, bool cMemoryOwn) {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
+// Operation not permitted because CM/ACT license item exist
+  public const int CMHIP_ERROR_LOCAL_CMACT_LICENSE = (int)CMHIP_ERROR_BASE + 75;
 
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(TimePinParamSet obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
+// Duplicate Entry or double registered user cannot be ignored by CmFAS server
+  public const int CMHIP_ERROR_DUPLICATE_ENTRY = (int)CMHIP_ERROR_BASE + 76;
 
-    ~TimePinParamSet() {
-      Dispose();
-    }
+// 2.30           Universal license method not supported
+  public const int CMHIP_ERROR_UNIVERSAL_LICENSES_NOT_SUPPORTED = (int)CMHIP_ERROR_BASE + 77;
 
-    public virtual void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_TimePinParamSet(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-      }
-    }
+// 2.30           Deprecated: no longer used by HIP API.
+// Corresponding member of CMACTLICINFO structure has been removed.
+  public const int CMHIP_ERROR_MODULE_ITEM_NOT_FOUND = (int)CMHIP_ERROR_BASE + 78;
 
-    public TimePinParamSet Clone() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TimePinParamSet_Clone(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new TimePinParamSet(cPtr, true);
-    }
+  // 3.10           PIO type is not supported.
+  public const int CMHIP_ERROR_PIO_TYPE_NOT_SUPPORTED = (int)CMHIP_ERROR_BASE + 79;
+  // 3.10           No more deferred activation licenses permitted.
+  public const int CMHIP_ERROR_INSUFFICIENT_LT_PERMISSIONS = (int)CMHIP_ERROR_BASE + 80;
+  // 3.10           Requested operation exceeds license's limitations.
+  public const int CMHIP_ERROR_INSUFFICIENT_LICENCE_QUANTITY = (int)CMHIP_ERROR_BASE + 81;
+  // 3.10           Corrupt signing or encryption file.
+  public const int CMHIP_ERROR_FILE_CORRUPT = (int)CMHIP_ERROR_BASE + 82;
+  // 3.10           Unsupported target file type.
+  public const int CMHIP_ERROR_UNSUPPORTED_FILETYPE = (int)CMHIP_ERROR_BASE + 83;
+  // 3.10           Data operation cancelled: one or more updated
+  public const int CMHIP_ERROR_FIRM_UPDATE_COUNTER_CHANGE = (int)CMHIP_ERROR_BASE + 84;
+  // 3.10           Product code and invalid container type
+  public const int CMHIP_ERROR_INVALID_TARGET_CMCONTAINER_TYPE = (int)CMHIP_ERROR_BASE + 85;
 
-    public TimePinParamSet() : this(TeldevelCmHipApiPINVOKE.new_TimePinParamSet__SWIG_0(), true) {
-    }
+  // Protected Item property 'Count Decrement Mode' may not be applied to a counter of type CMPIO_TYPE_PU_UNIVERSAL_COUNT.
+  public const int CMHIP_ERROR_PROPERTY_NOT_MODIFIABLE = (int)CMHIP_ERROR_BASE + 86;
 
-    public TimePinParamSet(TimePinParamSet tppars) : this(TeldevelCmHipApiPINVOKE.new_TimePinParamSet__SWIG_1(TimePinParamSet.getCPtr(tppars)), true) {
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-    }
+  //CodeMeter is not suitable for remote activation
+  public const int CMHIP_ERROR_RAC_NOT_SUITABLE = (int)CMHIP_ERROR_BASE + 87;
 
-    public int BlockIndex() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_BlockIndex(swigCPtr);
-    }
+  //Universal license could not be accepted due to conflicts with other licenses.
+  public const int CMHIP_ERROR_UNIVERSAL_LICENSE_COMPLIANCE = (int)CMHIP_ERROR_BASE + 88;
+  //No CA or UA certificate set. Use HipApi. Call CmHipInitialize() first.
+  public const int CMHIP_ERROR_MISSING_CERTIFICATE = (int)CMHIP_ERROR_BASE + 89;
+  //Target file is used as an input file for another operation at the same time.
+  public const int CMHIP_ERROR_CONFLICTING_INPUT_FILE_TYPES = (int)CMHIP_ERROR_BASE + 90;
 
-    public bool IsEnabled() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_IsEnabled(swigCPtr);
-    }
+  //Update fragment file includes a Protected Item that can not be overwritten by an update fragment.
+  public const int CMHIP_ERROR_PIO_NOT_MODIFIABLE = (int)CMHIP_ERROR_BASE + 91;
+  //Combination of some Protected Item Options is invalid or not supported.
+  public const int CMHIP_ERROR_CONFLICTING_PIO_PARAMETERS = (int)CMHIP_ERROR_BASE + 92;
 
-    public bool IsTemporaryMode() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_IsTemporaryMode(swigCPtr);
-    }
+  //Invalid CmAct certificate in license template file.
+  public const int CMHIP_ERROR_FSB_INVALID_CERTIFICATE = (int)CMHIP_ERROR_BASE + 93;
+  //Certificate vault and Protected Item conflict.
+  public const int CMHIP_ERROR_CERTVAULT_PI_CONFLICT = (int)CMHIP_ERROR_BASE + 94;
+  //This update has already been imported. importUpdateFragment has no effect.
+  public const int CMHIP_ERROR_UPDATE_ALREADY_IMPORTED = (int)CMHIP_ERROR_BASE + 95;
+  //No Entry or Password found in input file
+  public const int CMHIP_ERROR_ENTRY_NOT_FOUND = (int)CMHIP_ERROR_BASE + 96;
+  //FSB version doesn't support operation
+  public const int CMHIP_ERROR_FSB_VERSION = (int)CMHIP_ERROR_BASE + 97;
 
-    public EnablingAccessCodeParamSet NewAccessCode() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TimePinParamSet_NewAccessCode(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new EnablingAccessCodeParamSet(cPtr, false);
-    }
+  // these two MUST be updated whenever an error code is added or removed
 
-    public EnablingAccessCodeParamSet TargetAccessCode() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TimePinParamSet_TargetAccessCode(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new EnablingAccessCodeParamSet(cPtr, false);
-    }
-
-    public uint TargetFirmCode() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_TargetFirmCode(swigCPtr);
-    }
-
-    /// <summary>
-    /// Always returns a wrapper, never null, even when no disable time has been set. Use
-    /// IsParameterSet(eDisableTime) to tell whether one was set.
-    /// </summary>
-    public CmDateTime DisableTime() {
-      return new CmDateTime(TeldevelCmHipApiPINVOKE.TimePinParamSet_DisableTime(swigCPtr), false);
-    }
-
-    /// <summary>
-    /// Only meaningful alongside a relative disable time. IsRelativeDisableTime tells whether the
-    /// stored time is relative.
-    /// </summary>
-    public uint DisableTimeIncrement() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_DisableTimeIncrement(swigCPtr);
-    }
-
-    public bool IsRelativeDisableTime() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_IsRelativeDisableTime(swigCPtr);
-    }
-
-    /// <summary>
-    /// The native int is cast without validation to CmDateTime.ReferenceTimeId.
-    /// </summary>
-    public CmDateTime.ReferenceTimeId ReferenceTime() {
-      return (CmDateTime.ReferenceTimeId)TeldevelCmHipApiPINVOKE.TimePinParamSet_ReferenceTime(swigCPtr);
-    }
-
-    public CmString Text() {
-      return new CmString(TeldevelCmHipApiPINVOKE.TimePinParamSet_Text(swigCPtr), false);
-    }
-
-    public int SetBlockIndex(int idx) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetBlockIndex(swigCPtr, idx);
-    }
-
-    public int SetEnabled(bool fEnabled) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetEnabled(swigCPtr, fEnabled);
-    }
-
-    public int SetNewAccessCode(CmByteArray cmbaData) {
-      int ret = TeldevelCmHipApiPINVOKE.TimePinParamSet_SetNewAccessCode__SWIG_0(swigCPtr, CmByteArray.getCPtr(cmbaData));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetNewAccessCode(CmString cmstrInput) {
-      int ret = TeldevelCmHipApiPINVOKE.TimePinParamSet_SetNewAccessCode__SWIG_1(swigCPtr, CmString.getCPtr(cmstrInput));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetTargetAccessCode(CmByteArray cmbaData) {
-      int ret = TeldevelCmHipApiPINVOKE.TimePinParamSet_SetTargetAccessCode__SWIG_0(swigCPtr, CmByteArray.getCPtr(cmbaData));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetTargetAccessCode(CmString cmstrInput) {
-      int ret = TeldevelCmHipApiPINVOKE.TimePinParamSet_SetTargetAccessCode__SWIG_1(swigCPtr, CmString.getCPtr(cmstrInput));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int SetTargetFirmCode(uint ulFirmCode) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetTargetFirmCode(swigCPtr, ulFirmCode);
-    }
-
-    public int SetTemporaryMode(bool fTemporary) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetTemporaryMode(swigCPtr, fTemporary);
-    }
-
-    public int SetText(CmString cmstrText) {
-      int ret = TeldevelCmHipApiPINVOKE.TimePinParamSet_SetText(swigCPtr, CmString.getCPtr(cmstrText));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    /// <summary>
-    /// The six components are passed through unchecked, so range checks such as month 1 to 12 are
-    /// left to the native side, which reports them in the returned status.
-    /// </summary>
-    public int SetAbsoluteDisableTime(int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetAbsoluteDisableTime(swigCPtr, nYear, nMonth, nDay, nHour, nMinute, nSecond);
-    }
-
-    /// <summary>
-    /// This is a separate call from the two disable-time setters and removes the time limit instead
-    /// of setting one.
-    /// </summary>
-    public int SetDisableTimeNever() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetDisableTimeNever(swigCPtr);
-    }
-
-    /// <summary>
-    /// ulTimeSpan is unsigned, so a negative span cannot be expressed. The reference-time enum is
-    /// passed as its int value.
-    /// </summary>
-    public int SetRelativeDisableTime(uint ulTimeSpan, CmDateTime.ReferenceTimeId idRefTime) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_SetRelativeDisableTime(swigCPtr, ulTimeSpan, (int)idRefTime);
-    }
-
-    public bool IsEmpty() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_IsEmpty(swigCPtr);
-    }
-
-    public bool IsParameterSet(TimePinParamSet.PropertyId idProperty) {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_IsParameterSet(swigCPtr, (int)idProperty);
-    }
-
-    public void Reset() {
-      TeldevelCmHipApiPINVOKE.TimePinParamSet_Reset(swigCPtr);
-    }
-
-    public void ResetParameter(TimePinParamSet.PropertyId idProperty) {
-      TeldevelCmHipApiPINVOKE.TimePinParamSet_ResetParameter(swigCPtr, (int)idProperty);
-    }
-
-    public int Verify() {
-      return TeldevelCmHipApiPINVOKE.TimePinParamSet_Verify(swigCPtr);
-    }
-
+  public const int CMHIP_ERROR_FIRST = CMHIP_ERROR_FAILURE;
   /// <summary>
-  /// The values are implicit, from eBlockIndex = 0 to eText = 7. The first six match
-  /// SimplePinParamSet.PropertyId, and new members belong at the end to keep existing values
-  /// stable.
+  /// LAST points at the highest offset, 97, so FIRST..LAST spans 9001..9097, which is 97 codes. A
+  /// code appended after offset 97 falls outside this range until LAST is moved to it. The
+  /// deprecated offset 78 still lies inside the range and remains a valid value.
   /// </summary>
-  public enum PropertyId {
-    eBlockIndex,
-    eEnablingMode,
-    eNewAccessCode,
-    eTargetAccessCode,
-    eTargetFirmCode,
-    eTemporaryMode,
-    eDisableTime,
-    eText
-  }
+  public const int CMHIP_ERROR_LAST = CMHIP_ERROR_FSB_VERSION;
 
-  }
+}
 
-  /// <summary>
-  /// Read-only product item option for transfer details. All accessors read from the native object.
-  /// </summary>
-  public class TransferInfoPio : ProductItemOption {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-
-    internal TransferInfoPio(System.IntPtr cPtr, bool cMemoryOwn) : base(TeldevelCmHipApiPINVOKE.TransferInfoPio_SWIGUpcast(cPtr), cMemoryOwn) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(TransferInfoPio obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~TransferInfoPio() {
-      Dispose();
-    }
-
-    public override void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_TransferInfoPio(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-        base.Dispose();
-      }
-    }
-
-    public override int GetClassType() {
-      return TeldevelCmHipApiPINVOKE.TransferInfoPio_GetClassType(swigCPtr);
-    }
-
-    public virtual ushort MaskCode() {
-      return TeldevelCmHipApiPINVOKE.TransferInfoPio_MaskCode(swigCPtr);
-    }
-
-    public virtual uint SerialCode() {
-      return TeldevelCmHipApiPINVOKE.TransferInfoPio_SerialCode(swigCPtr);
-    }
-
-    /// <summary>
-    /// The returned CmByteArray does not own its native object.
-    /// </summary>
-    public virtual CmByteArray TransferId() {
-      return new CmByteArray(TeldevelCmHipApiPINVOKE.TransferInfoPio_TransferId(swigCPtr), false);
-    }
-
-  }
-
-  /// <summary>
-  /// Transfer and borrow rules. It follows the same ownership pattern as the other parameter sets,
-  /// but has no IsEmpty and no Verify.
-  /// </summary>
-  public class TransferOptionParamSet : System.IDisposable {
-    private System.Runtime.InteropServices.HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    internal TransferOptionParamSet(System.IntPtr cPtr, bool cMemoryOwn) {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    }
-
-    internal static System.Runtime.InteropServices.HandleRef getCPtr(TransferOptionParamSet obj) {
-      return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~TransferOptionParamSet() {
-      Dispose();
-    }
-
-    public virtual void Dispose() {
-      lock(this) {
-        if(swigCPtr.Handle != System.IntPtr.Zero) {
-          if (swigCMemOwn) {
-            swigCMemOwn = false;
-            TeldevelCmHipApiPINVOKE.delete_TransferOptionParamSet(swigCPtr);
-          }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
-        }
-        System.GC.SuppressFinalize(this);
-      }
-    }
-
-    public TransferOptionParamSet Clone() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TransferOptionParamSet_Clone(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new TransferOptionParamSet(cPtr, true);
-    }
-
-    public TransferOptionParamSet() : this(TeldevelCmHipApiPINVOKE.new_TransferOptionParamSet__SWIG_0(), true) {
-    }
-
-    public TransferOptionParamSet(TransferOptionParamSet transferOptPars) : this(TeldevelCmHipApiPINVOKE.new_TransferOptionParamSet__SWIG_1(TransferOptionParamSet.getCPtr(transferOptPars)), true) {
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-    }
-
-    /// <summary>
-    /// Returns a non-owning list, or null if the native pointer is zero. The same applies to
-    /// TransferTargets.
-    /// </summary>
-    public CmActIdList LtkTransferTargets() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TransferOptionParamSet_LtkTransferTargets(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new CmActIdList(cPtr, false);
-    }
-
-    public uint MaxBorrowPeriod() {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_MaxBorrowPeriod(swigCPtr);
-    }
-
-    public int TransferDepth() {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_TransferDepth(swigCPtr);
-    }
-
-    public byte TransferPermissions() {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_TransferPermissions(swigCPtr);
-    }
-
-    public CmActIdList TransferTargets() {
-      System.IntPtr cPtr = TeldevelCmHipApiPINVOKE.TransferOptionParamSet_TransferTargets(swigCPtr);
-      return (cPtr == System.IntPtr.Zero) ? null : new CmActIdList(cPtr, false);
-    }
-
-    public TransferTypeId TransferType() {
-      return (TransferTypeId)TeldevelCmHipApiPINVOKE.TransferOptionParamSet_TransferType(swigCPtr);
-    }
-
-    /// <summary>
-    /// Adds one target for each call, identified by its string form. Errors from a bad argument
-    /// surface as a managed exception through the pending-exception check.
-    /// </summary>
-    public int AddLtkTransferTarget(CmString cmstrCmActId) {
-      int ret = TeldevelCmHipApiPINVOKE.TransferOptionParamSet_AddLtkTransferTarget(swigCPtr, CmString.getCPtr(cmstrCmActId));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    public int AddTransferTarget(CmString cmstrCmActId) {
-      int ret = TeldevelCmHipApiPINVOKE.TransferOptionParamSet_AddTransferTarget(swigCPtr, CmString.getCPtr(cmstrCmActId));
-      if (TeldevelCmHipApiPINVOKE.SWIGPendingException.Pending) throw TeldevelCmHipApiPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    }
-
-    /// <summary>
-    /// The unit is seconds, as the parameter name states. Use SetMaxBorrowPeriodUnlimited instead
-    /// of choosing a large value to mean no limit.
-    /// </summary>
-    public int SetMaxBorrowPeriod(uint ulPeriodInSecs) {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_SetMaxBorrowPeriod(swigCPtr, ulPeriodInSecs);
-    }
-
-    public int SetMaxBorrowPeriodUnlimited() {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_SetMaxBorrowPeriodUnlimited(swigCPtr);
-    }
-
-    /// <summary>
-    /// fbCtrl is a raw byte passed unchanged. No flag values are defined on the managed side.
-    /// </summary>
-    public int SetTransferPermissions(byte fbCtrl) {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_SetTransferPermissions(swigCPtr, fbCtrl);
-    }
-
-    public int SetTransferDepth(int nDepth) {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_SetTransferDepth(swigCPtr, nDepth);
-    }
-
-    public int SetTransferType(TransferTypeId idType) {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_SetTransferType(swigCPtr, (int)idType);
-    }
-
-    public bool IsParameterSet(TransferOptionParamSet.PropertyId idProperty) {
-      return TeldevelCmHipApiPINVOKE.TransferOptionParamSet_IsParameterSet(swigCPtr, (int)idProperty);
-    }
-
-    public void ResetParameter(TransferOptionParamSet.PropertyId idProperty) {
-      TeldevelCmHipApiPINVOKE.TransferOptionParamSet_ResetParameter(swigCPtr, (int)idProperty);
-    }
-
-    public void Reset() {
-      TeldevelCmHipApiPINVOKE.TransferOptionParamSet_Reset(swigCPtr);
-    }
-
-  /// <summary>
-  /// Unlike the PIN enums, these values start at 1 and are explicit. No member has the value 0, and
-  /// the numbers must be kept when the enum is edited.
-  /// </summary>
-  public enum PropertyId {
-    eLtkTransferTargets = 1,
-    eMaxBorrowPeriod = 2,
-    eTransferPermissions = 3,
-    eTransferDepth = 4,
-    eTransferTargets = 5,
-    eTransferType = 6
-  }
-
-  }
 }
