@@ -8,10 +8,7 @@ public enum ProductItemStatusId : int {
   eProductItemStatusEnabled = 1,
   eProductItemStatusDisabled = 2,
   eProductItemStatusDeleted = 3,
-  /// <summary>
-  /// Same value as Deleted, so the two compare equal and cannot be told apart.
-  /// </summary>
-  eProductItemStatusReturned = 3,
+  eProductItemStatusReturned = 5,
   eProductItemStatusExpired = 4
 }
 

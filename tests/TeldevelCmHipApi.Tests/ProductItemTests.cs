@@ -86,6 +86,18 @@ namespace TeldevelCmHipApi.Tests
         }
 
         [Fact]
+        public void ReturnedItemIsNotReadAsDeleted()
+        {
+            string path = Boxes.Use(BoxWithFirmItem);
+            var pars = new ProductItemParamSet(13);
+            pars.SetFeatureMap(1);
+            Assert.Equal(0, Add(Boxes.Engine().ProductItemProgrammer(), pars));
+            System.IO.File.WriteAllText(path, System.IO.File.ReadAllText(path).Replace("ProductItemStatus 1", "ProductItemStatus 5"));
+            Assert.Equal(ProductItemStatusId.eProductItemStatusReturned, Items().Find(13).Status().ProductItemStatus());
+            Assert.NotEqual(ProductItemStatusId.eProductItemStatusDeleted, ProductItemStatusId.eProductItemStatusReturned);
+        }
+
+        [Fact]
         public void AddingTheSameItemTwiceFails()
         {
             var p = Programmer(out var engine);
